@@ -1,0 +1,76 @@
+namespace CydaTec
+{
+    using System;
+    using System.Collections.Generic;
+    using Android.App;
+    using Android.Content;
+    using Android.OS;
+    using Android.Widget;
+    using Android.Views;
+    using Android.Preferences;
+    using Newtonsoft.Json;
+    using Xamarin.ActionbarSherlockBinding.App;
+    using Json;
+
+    [Activity(Label = "最新消息", Icon = "@drawable/icon", Theme = "@style/Theme.Cydatec")]	
+    public class NewsActivity : SherlockActivity
+    {
+        List<NewsItem> datas;
+        ListView listView;
+        List<string> GuidList = new List<string>();
+
+        protected override void OnCreate(Bundle bundle)
+        {
+            base.OnCreate(bundle);
+
+            SetContentView(Resource.Layout.NewsLayout);
+            SupportActionBar.SetHomeButtonEnabled(true);
+            SupportActionBar.SetDisplayHomeAsUpEnabled(true);
+
+            ISharedPreferences pf = PreferenceManager.GetDefaultSharedPreferences(this);
+            string SessionKey = pf.GetString("UserSessionKey", null);
+            
+            string[] result = Data.newsList(SessionKey);
+
+            try
+            {
+                datas = JsonConvert.DeserializeObject<List<NewsItem>>(result[2]);
+                foreach(NewsItem item in datas)
+                {
+                    GuidList.Add(item.guid);
+                }
+            }
+            catch(Exception ex)
+            {
+                string msg = ex.Message;
+            }
+
+            listView = FindViewById<ListView>(Resource.Id.listViewNews);
+            listView.Adapter = new NewsAdapter(this, datas);
+
+            listView.ItemClick += listView_ItemClick;
+
+        }
+
+        void listView_ItemClick(object sender, AdapterView.ItemClickEventArgs e)
+        {
+            Intent intent = new Intent(this, typeof(NewsContentActivity));
+            intent.PutExtra("Title", datas[e.Position].title);
+            intent.PutExtra("Date", datas[e.Position].date);
+            intent.PutExtra("Guid", datas[e.Position].guid);
+            intent.PutStringArrayListExtra("NewsGuid", GuidList);
+            StartActivity(intent);
+        }
+
+        public override bool OnOptionsItemSelected(Xamarin.ActionbarSherlockBinding.Views.IMenuItem item)
+        {
+            int id = item.ItemId;
+            if (id == 16908332)
+            {
+                this.Finish();
+                return true;
+            }
+            return base.OnOptionsItemSelected(item);
+        }
+    }
+}
