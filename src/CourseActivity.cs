@@ -56,8 +56,6 @@ namespace CydaTec
 
 			ISharedPreferences sharedPrefs = PreferenceManager.GetDefaultSharedPreferences (this);
 			String UserSessionKey = sharedPrefs.GetString ("UserSessionKey", null);
-			// This overwrites the stored preference value, so the stored key is never used here.
-			UserSessionKey="YOUR_USER_SESSION_KEY";
 			
 			string typeOfCourse = Data.getCourseType(UserSessionKey);
 			
@@ -103,8 +101,6 @@ namespace CydaTec
 		{			
 			ISharedPreferences sharedPrefs = PreferenceManager.GetDefaultSharedPreferences (this);
 			String UserSessionKey = sharedPrefs.GetString ("UserSessionKey", null);
-
-			UserSessionKey = "YOUR_USER_SESSION_KEY";
 			String jsonCourse = string.Empty;
 			// Position 0 fetches every course; any other position maps back to
 			// CourseTypeList[position-1] because of the leading "all" tab.

@@ -9,12 +9,12 @@ namespace CydaTec
     using Android.Widget;
     using UrlImageViewHelper;
 
-    class CourseAdapter : BaseAdapter<CourseItem>
+    class CourseListAdapter : BaseAdapter<CourseItem>
     {
         private List<CourseItem> items;
         private Activity context;
 
-        public CourseAdapter(Activity context, List<CourseItem> items)
+        public CourseListAdapter(Activity context, List<CourseItem> items)
             : base()
         {
             this.context = context;

@@ -32,13 +32,13 @@ namespace CydaTec
 		public Link link { get; set; }	
 	}
 
-	public class File
+	public class AttachedFile
 	{
 		public string url { get; set; }
 	}
 
 	public class Attached
 	{
-		public File file { get; set; }
+		public AttachedFile file { get; set; }
 	}
 }

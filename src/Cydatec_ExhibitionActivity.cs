@@ -355,6 +355,7 @@ public class NewsContentActivity :SherlockActivity, GestureDetector.IOnGestureLi
         string connectionString = string.Format(@"Data Source={0};Version=3;", dir);
         SqliteConnection conn = new SqliteConnection(connectionString);
         conn.Open();
+        new SqliteCommand("CREATE TABLE IF NOT EXISTS News (GUID ntext PRIMARY KEY, TITLE ntext, DATE ntext, CONTENT ntext)", conn).ExecuteNonQuery();
         SqliteCommand cmd = new SqliteCommand(conn);
         cmd.CommandText = "SELECT * FROM News where GUID = @guid";
         cmd.Parameters.AddWithValue ("@guid", guid);
@@ -610,7 +611,7 @@ public class ProductListActivity :SherlockActivity
         if(UserSessionKey!=null && UserSessionKey!=""){
             SupportMenuInflater.Inflate(Resource.Menu.top_menu_nm,menu);
         }else{
-            SupportMenuInflater.Inflate(Resource.Menu.top_menu_nm, menu);
+            SupportMenuInflater.Inflate(Resource.Menu.top_menu, menu);
         }
 
         return base.OnCreateOptionsMenu(menu);

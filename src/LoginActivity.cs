@@ -12,7 +12,7 @@ using Xamarin.ActionbarSherlockBinding.App;
 
 namespace CydaTec
 {
-	[Activity (Label = "CydaTec", Icon = "@drawable/artwork", Theme="@style/Theme.Cydatec", WindowSoftInputMode = SoftInput.AdjustPan)]			
+	[Activity (Label = "CydaTec", MainLauncher = true, Icon = "@drawable/artwork", Theme="@style/Theme.Cydatec", WindowSoftInputMode = SoftInput.AdjustPan)]			
 	public class LoginActivity : SherlockActivity 
     {
         public static Android.Content.Res.Resources res;

@@ -10,7 +10,6 @@ namespace CydaTec
     using Android.Preferences;
     using Newtonsoft.Json;
     using Xamarin.ActionbarSherlockBinding.App;
-    using Json;
 
     [Activity(Label = "最新消息", Icon = "@drawable/icon", Theme = "@style/Theme.Cydatec")]	
     public class NewsActivity : SherlockActivity

@@ -267,6 +267,27 @@ namespace CydaTec
         public class Array
         {
             
+            // aapt resource value: 0x7f0b0006
+            public const int CountryCode = 2131427334;
+            
+            // aapt resource value: 0x7f0b0007
+            public const int Location_array = 2131427335;
+            
+            // aapt resource value: 0x7f0b0008
+            public const int Sections = 2131427336;
+            
+            // aapt resource value: 0x7f0b0009
+            public const int SectionsCN = 2131427337;
+            
+            // aapt resource value: 0x7f0b000a
+            public const int SectionsTW = 2131427338;
+            
+            // aapt resource value: 0x7f0b000b
+            public const int country_array = 2131427339;
+            
+            // aapt resource value: 0x7f0b000c
+            public const int login_country_arrays = 2131427340;
+            
             // aapt resource value: 0x7f0b0000
             public const int offline_functions = 2131427328;
             
@@ -279,11 +300,23 @@ namespace CydaTec
             // aapt resource value: 0x7f0b0002
             public const int online_functions_tw = 2131427330;
             
+            // aapt resource value: 0x7f0b000d
+            public const int productTypes = 2131427341;
+            
             // aapt resource value: 0x7f0b0005
             public const int product_tabs = 2131427333;
             
             // aapt resource value: 0x7f0b0004
             public const int CountryArray = 2131427332;
+            
+            // aapt resource value: 0x7f0b000e
+            public const int sections = 2131427342;
+            
+            // aapt resource value: 0x7f0b000f
+            public const int sections_china = 2131427343;
+            
+            // aapt resource value: 0x7f0b0010
+            public const int twsections = 2131427344;
             
             static Array()
             {
@@ -1454,6 +1487,9 @@ namespace CydaTec
             // aapt resource value: 0x7f020075
             public const int abs__toast_frame = 2130837621;
             
+            // aapt resource value: 0x7f0200d9
+            public const int actionbar_icon = 2130837721;
+            
             // aapt resource value: 0x7f020076
             public const int artwork = 2130837622;
             
@@ -1493,6 +1529,9 @@ namespace CydaTec
             // aapt resource value: 0x7f020082
             public const int courseMemo = 2130837634;
             
+            // aapt resource value: 0x7f0200da
+            public const int drawer_shadow = 2130837722;
+            
             // aapt resource value: 0x7f020083
             public const int drawer_shadow_dark = 2130837635;
             
@@ -1522,6 +1561,9 @@ namespace CydaTec
             
             // aapt resource value: 0x7f02008c
             public const int ic_course = 2130837644;
+            
+            // aapt resource value: 0x7f0200db
+            public const int ic_drawer = 2130837723;
             
             // aapt resource value: 0x7f02008d
             public const int ic_drawer_AGP = 2130837645;
@@ -1607,6 +1649,30 @@ namespace CydaTec
             // aapt resource value: 0x7f0200a8
             public const int Icon = 2130837672;
             
+            // aapt resource value: 0x7f0200dc
+            public const int icon = 2130837724;
+            
+            // aapt resource value: 0x7f0200dd
+            public const int icon_agp_quota = 2130837725;
+            
+            // aapt resource value: 0x7f0200de
+            public const int icon_briveria_product = 2130837726;
+            
+            // aapt resource value: 0x7f0200df
+            public const int icon_contact_us = 2130837727;
+            
+            // aapt resource value: 0x7f0200e0
+            public const int icon_new_course = 2130837728;
+            
+            // aapt resource value: 0x7f0200e1
+            public const int icon_news = 2130837729;
+            
+            // aapt resource value: 0x7f0200e2
+            public const int icon_serial_no = 2130837730;
+            
+            // aapt resource value: 0x7f0200e3
+            public const int icon_support = 2130837731;
+            
             // aapt resource value: 0x7f0200a9
             public const int icons_small_04 = 2130837673;
             
@@ -1691,6 +1757,12 @@ namespace CydaTec
             // aapt resource value: 0x7f0200c4
             public const int slider_blt_trans = 2130837700;
             
+            // aapt resource value: 0x7f0200e4
+            public const int sn_history = 2130837732;
+            
+            // aapt resource value: 0x7f0200e5
+            public const int sn_keyIn = 2130837733;
+            
             // aapt resource value: 0x7f0200c5
             public const int spinner_ab_default_cydatec = 2130837701;
             
@@ -1764,6 +1836,57 @@ namespace CydaTec
         public class Id
         {
             
+            // aapt resource value: 0x7f05011e
+            public const int AForumLogon = 2131034398;
+            
+            // aapt resource value: 0x7f05011f
+            public const int AGP = 2131034399;
+            
+            // aapt resource value: 0x7f050120
+            public const int Button_Photo = 2131034400;
+            
+            // aapt resource value: 0x7f050121
+            public const int Button_Scanning = 2131034401;
+            
+            // aapt resource value: 0x7f050122
+            public const int Button_Submit = 2131034402;
+            
+            // aapt resource value: 0x7f050123
+            public const int Button_Upload = 2131034403;
+            
+            // aapt resource value: 0x7f050124
+            public const int ContactUs = 2131034404;
+            
+            // aapt resource value: 0x7f050125
+            public const int Course = 2131034405;
+            
+            // aapt resource value: 0x7f050126
+            public const int CourseContent_Date = 2131034406;
+            
+            // aapt resource value: 0x7f050127
+            public const int CourseContent_Description = 2131034407;
+            
+            // aapt resource value: 0x7f050128
+            public const int CourseContent_Image = 2131034408;
+            
+            // aapt resource value: 0x7f050129
+            public const int CourseContent_Level = 2131034409;
+            
+            // aapt resource value: 0x7f05012a
+            public const int CourseContent_Movie = 2131034410;
+            
+            // aapt resource value: 0x7f05012b
+            public const int CourseContent_Point = 2131034411;
+            
+            // aapt resource value: 0x7f05012c
+            public const int CourseContent_Title = 2131034412;
+            
+            // aapt resource value: 0x7f05012d
+            public const int CourseContent_buttonContainer = 2131034413;
+            
+            // aapt resource value: 0x7f05012e
+            public const int CourseContent_downloadbutton = 2131034414;
+            
             // aapt resource value: 0x7f050085
             public const int CourseDate = 2131034245;
             
@@ -1776,6 +1899,15 @@ namespace CydaTec
             // aapt resource value: 0x7f050087
             public const int CourseLevelValue = 2131034247;
             
+            // aapt resource value: 0x7f05012f
+            public const int CourseListItem_courseTitle = 2131034415;
+            
+            // aapt resource value: 0x7f050130
+            public const int CourseListItem_imgView = 2131034416;
+            
+            // aapt resource value: 0x7f050131
+            public const int CourseListItem_uploadDate = 2131034417;
+            
             // aapt resource value: 0x7f050088
             public const int CoursePointText = 2131034248;
             
@@ -1785,8 +1917,68 @@ namespace CydaTec
             // aapt resource value: 0x7f050084
             public const int CourseTitle = 2131034244;
             
+            // aapt resource value: 0x7f050132
+            public const int Editext_CheckNo = 2131034418;
+            
+            // aapt resource value: 0x7f050133
+            public const int Editext_SerialNo = 2131034419;
+            
+            // aapt resource value: 0x7f050134
+            public const int ForgetPasswordTextView = 2131034420;
+            
+            // aapt resource value: 0x7f050135
+            public const int Indicator = 2131034421;
+            
+            // aapt resource value: 0x7f050136
+            public const int Layout_ErrorMsg = 2131034422;
+            
+            // aapt resource value: 0x7f050137
+            public const int Linear_LoginForm = 2131034423;
+            
+            // aapt resource value: 0x7f050138
+            public const int Linearlayout_sn_upload = 2131034424;
+            
+            // aapt resource value: 0x7f050139
+            public const int ListView_Course = 2131034425;
+            
+            // aapt resource value: 0x7f05013a
+            public const int ListView_ProductContentSpec = 2131034426;
+            
+            // aapt resource value: 0x7f05013b
+            public const int ListView_SnHistory = 2131034427;
+            
+            // aapt resource value: 0x7f05013c
+            public const int LoginButton = 2131034428;
+            
+            // aapt resource value: 0x7f05013d
+            public const int LoginCountryCode = 2131034429;
+            
+            // aapt resource value: 0x7f05013e
+            public const int LoginEmail = 2131034430;
+            
+            // aapt resource value: 0x7f05013f
+            public const int LoginPassword = 2131034431;
+            
+            // aapt resource value: 0x7f050140
+            public const int NavBar_ContactUs = 2131034432;
+            
+            // aapt resource value: 0x7f050141
+            public const int NavBar_Product = 2131034433;
+            
+            // aapt resource value: 0x7f050142
+            public const int NavBar_SerialNo = 2131034434;
+            
+            // aapt resource value: 0x7f050143
+            public const int News = 2131034435;
+            
             // aapt resource value: 0x7f0500be
             public const int NewsContent = 2131034302;
+            
+            // aapt resource value: 0x7f050144
+            public const int NewsContent_Date = 2131034436;
+            
+            // aapt resource value: 0x7f050145
+            public const int NewsContent_Title = 2131034437;
             
             // aapt resource value: 0x7f0500c1
             public const int NewsDate = 2131034305;
@@ -1794,14 +1986,41 @@ namespace CydaTec
             // aapt resource value: 0x7f0500c0
             public const int NewsTitle = 2131034304;
             
+            // aapt resource value: 0x7f050146
+            public const int ProductItem_productLineName = 2131034438;
+            
+            // aapt resource value: 0x7f050147
+            public const int ProductListItem_image = 2131034439;
+            
+            // aapt resource value: 0x7f050148
+            public const int ProductListItem_productName = 2131034440;
+            
             // aapt resource value: 0x7f050061
             public const int ProgressBarLoading = 2131034209;
+            
+            // aapt resource value: 0x7f050149
+            public const int ProgressBar_Load = 2131034441;
+            
+            // aapt resource value: 0x7f05014a
+            public const int SN = 2131034442;
             
             // aapt resource value: 0x7f0500dd
             public const int SNItem = 2131034333;
             
             // aapt resource value: 0x7f0500d5
             public const int SerialNoList = 2131034325;
+            
+            // aapt resource value: 0x7f05014b
+            public const int SerialNoViewPager = 2131034443;
+            
+            // aapt resource value: 0x7f05014c
+            public const int Spinner_Country = 2131034444;
+            
+            // aapt resource value: 0x7f05014d
+            public const int Support = 2131034445;
+            
+            // aapt resource value: 0x7f05014e
+            public const int aboutMenu = 2131034446;
             
             // aapt resource value: 0x7f05003a
             public const int abs__action_bar = 2131034170;
@@ -1920,8 +2139,32 @@ namespace CydaTec
             // aapt resource value: 0x7f05001d
             public const int abs__up = 2131034141;
             
+            // aapt resource value: 0x7f05014f
+            public const int action_about = 2131034447;
+            
+            // aapt resource value: 0x7f050150
+            public const int action_logout = 2131034448;
+            
+            // aapt resource value: 0x7f050151
+            public const int agplinearLayout = 2131034449;
+            
+            // aapt resource value: 0x7f050152
+            public const int askslinearLayout = 2131034450;
+            
             // aapt resource value: 0x7f050003
             public const int bottom = 2131034115;
+            
+            // aapt resource value: 0x7f050153
+            public const int btnSend = 2131034451;
+            
+            // aapt resource value: 0x7f050154
+            public const int button1 = 2131034452;
+            
+            // aapt resource value: 0x7f050155
+            public const int buttonLayoutLogin = 2131034453;
+            
+            // aapt resource value: 0x7f050156
+            public const int buttonLogin = 2131034454;
             
             // aapt resource value: 0x7f0500fc
             public const int buttonSave = 2131034364;
@@ -1941,8 +2184,14 @@ namespace CydaTec
             // aapt resource value: 0x7f0500f9
             public const int buttonTakePicture = 2131034361;
             
+            // aapt resource value: 0x7f050157
+            public const int buttonTest = 2131034455;
+            
             // aapt resource value: 0x7f0500dc
             public const int buttonUpload = 2131034332;
+            
+            // aapt resource value: 0x7f050158
+            public const int button_login_submit = 2131034456;
             
             // aapt resource value: 0x7f050106
             public const int camera_surfaceview = 2131034374;
@@ -1965,6 +2214,9 @@ namespace CydaTec
             // aapt resource value: 0x7f05000a
             public const int clip_vertical = 2131034122;
             
+            // aapt resource value: 0x7f050159
+            public const int contactuslinearLayout = 2131034457;
+            
             // aapt resource value: 0x7f05011a
             public const int contentFrame = 2131034394;
             
@@ -1974,6 +2226,9 @@ namespace CydaTec
             // aapt resource value: 0x7f0500b8
             public const int content_frame = 2131034296;
             
+            // aapt resource value: 0x7f05015a
+            public const int courselinearLayout = 2131034458;
+            
             // aapt resource value: 0x7f0500e4
             public const int date = 2131034340;
             
@@ -1982,6 +2237,12 @@ namespace CydaTec
             
             // aapt resource value: 0x7f0500b7
             public const int drawer_layout = 2131034295;
+            
+            // aapt resource value: 0x7f05015b
+            public const int eLogin_account = 2131034459;
+            
+            // aapt resource value: 0x7f05015c
+            public const int eLogin_password = 2131034460;
             
             // aapt resource value: 0x7f0500f5
             public const int editTextCheckNo = 2131034357;
@@ -2013,8 +2274,26 @@ namespace CydaTec
             // aapt resource value: 0x7f050040
             public const int edit_query = 2131034176;
             
+            // aapt resource value: 0x7f05015d
+            public const int editeext_login_password = 2131034461;
+            
+            // aapt resource value: 0x7f05015e
+            public const int editeext_login_userCode = 2131034462;
+            
+            // aapt resource value: 0x7f05015f
+            public const int email = 2131034463;
+            
+            // aapt resource value: 0x7f050160
+            public const int email_label = 2131034464;
+            
             // aapt resource value: 0x7f05000b
             public const int end = 2131034123;
+            
+            // aapt resource value: 0x7f050161
+            public const int etSubject = 2131034465;
+            
+            // aapt resource value: 0x7f050162
+            public const int etSupportContent = 2131034466;
             
             // aapt resource value: 0x7f05000c
             public const int fill = 2131034124;
@@ -2024,6 +2303,9 @@ namespace CydaTec
             
             // aapt resource value: 0x7f05000e
             public const int fill_vertical = 2131034126;
+            
+            // aapt resource value: 0x7f050163
+            public const int flashButton = 2131034467;
             
             // aapt resource value: 0x7f050098
             public const int fragmentContainer = 2131034264;
@@ -2040,20 +2322,41 @@ namespace CydaTec
             // aapt resource value: 0x7f0500d4
             public const int fragmentContainerSerialNo = 2131034324;
             
+            // aapt resource value: 0x7f050164
+            public const int fragment_down = 2131034468;
+            
+            // aapt resource value: 0x7f050165
+            public const int fragment_up = 2131034469;
+            
+            // aapt resource value: 0x7f050166
+            public const int gridView = 2131034470;
+            
             // aapt resource value: 0x7f0500cf
             public const int gridViewProductList = 2131034319;
             
             // aapt resource value: 0x7f0500c2
             public const int gridViewProductType = 2131034306;
             
+            // aapt resource value: 0x7f050167
+            public const int gridview = 2131034471;
+            
+            // aapt resource value: 0x7f050168
+            public const int gridviewProductList = 2131034472;
+            
             // aapt resource value: 0x7f050018
             public const int homeAsUp = 2131034136;
+            
+            // aapt resource value: 0x7f050169
+            public const int homeMenu = 2131034473;
             
             // aapt resource value: 0x7f0500df
             public const int image = 2131034335;
             
             // aapt resource value: 0x7f0500ee
             public const int imageCancel = 2131034350;
+            
+            // aapt resource value: 0x7f05016a
+            public const int imageGallery = 2131034474;
             
             // aapt resource value: 0x7f0500d8
             public const int imageView1 = 2131034328;
@@ -2132,6 +2435,36 @@ namespace CydaTec
             
             // aapt resource value: 0x7f0500e0
             public const int imageViewZoom = 2131034336;
+            
+            // aapt resource value: 0x7f05016b
+            public const int indicator = 2131034475;
+            
+            // aapt resource value: 0x7f05016c
+            public const int itemCountry = 2131034476;
+            
+            // aapt resource value: 0x7f05016d
+            public const int itemCourseDate = 2131034477;
+            
+            // aapt resource value: 0x7f05016e
+            public const int itemCourseImage = 2131034478;
+            
+            // aapt resource value: 0x7f05016f
+            public const int itemCourseTitle = 2131034479;
+            
+            // aapt resource value: 0x7f050170
+            public const int itemDate = 2131034480;
+            
+            // aapt resource value: 0x7f050171
+            public const int itemScore = 2131034481;
+            
+            // aapt resource value: 0x7f050172
+            public const int itemTitle = 2131034482;
+            
+            // aapt resource value: 0x7f050173
+            public const int labelNotice = 2131034483;
+            
+            // aapt resource value: 0x7f050174
+            public const int label_login_notice = 2131034484;
             
             // aapt resource value: 0x7f05000f
             public const int left = 2131034127;
@@ -2328,6 +2661,9 @@ namespace CydaTec
             // aapt resource value: 0x7f0500da
             public const int listViewMain = 2131034330;
             
+            // aapt resource value: 0x7f050175
+            public const int listViewNews = 2131034485;
+            
             // aapt resource value: 0x7f0500bb
             public const int listViewNewsList = 2131034299;
             
@@ -2337,8 +2673,32 @@ namespace CydaTec
             // aapt resource value: 0x7f0500c5
             public const int listViewProductPicList = 2131034309;
             
+            // aapt resource value: 0x7f050176
+            public const int list_view = 2131034486;
+            
             // aapt resource value: 0x7f05011d
             public const int login = 2131034397;
+            
+            // aapt resource value: 0x7f050177
+            public const int loginMenu = 2131034487;
+            
+            // aapt resource value: 0x7f050178
+            public const int login_country = 2131034488;
+            
+            // aapt resource value: 0x7f050179
+            public const int mainMenu_contactUs = 2131034489;
+            
+            // aapt resource value: 0x7f05017a
+            public const int mainMenu_product = 2131034490;
+            
+            // aapt resource value: 0x7f05017b
+            public const int mainMenu_serialNoChecker = 2131034491;
+            
+            // aapt resource value: 0x7f05017c
+            public const int menu_home = 2131034492;
+            
+            // aapt resource value: 0x7f05017d
+            public const int menu_info = 2131034493;
             
             // aapt resource value: 0x7f05011b
             public const int menu_item_action_about_overflow = 2131034395;
@@ -2346,14 +2706,50 @@ namespace CydaTec
             // aapt resource value: 0x7f05011c
             public const int menu_item_action_provider_overflow = 2131034396;
             
+            // aapt resource value: 0x7f05017e
+            public const int menu_refresh = 2131034494;
+            
+            // aapt resource value: 0x7f05017f
+            public const int news_webview = 2131034495;
+            
+            // aapt resource value: 0x7f050180
+            public const int newslinearLayout = 2131034496;
+            
             // aapt resource value: 0x7f050000
             public const int none = 2131034112;
             
             // aapt resource value: 0x7f050013
             public const int normal = 2131034131;
             
+            // aapt resource value: 0x7f050181
+            public const int password = 2131034497;
+            
+            // aapt resource value: 0x7f050182
+            public const int phone_label = 2131034498;
+            
+            // aapt resource value: 0x7f050183
+            public const int productLineIcon = 2131034499;
+            
+            // aapt resource value: 0x7f050184
+            public const int productlinearLayout = 2131034500;
+            
+            // aapt resource value: 0x7f050185
+            public const int progressBar1 = 2131034501;
+            
+            // aapt resource value: 0x7f050186
+            public const int progressBarLoading = 2131034502;
+            
+            // aapt resource value: 0x7f050187
+            public const int progressBarProductList = 2131034503;
+            
             // aapt resource value: 0x7f0500ed
             public const int progressBarUpload = 2131034349;
+            
+            // aapt resource value: 0x7f050188
+            public const int progressContainer = 2131034504;
+            
+            // aapt resource value: 0x7f050189
+            public const int progress_bar_loading = 2131034505;
             
             // aapt resource value: 0x7f050095
             public const int progress_container = 2131034261;
@@ -2394,11 +2790,20 @@ namespace CydaTec
             // aapt resource value: 0x7f05006f
             public const int relativeLayoutVideo = 2131034223;
             
+            // aapt resource value: 0x7f05018a
+            public const int relyout_serialno = 2131034506;
+            
             // aapt resource value: 0x7f050010
             public const int right = 2131034128;
             
+            // aapt resource value: 0x7f05018b
+            public const int sLocation = 2131034507;
+            
             // aapt resource value: 0x7f050119
             public const int sampleTextView = 2131034393;
+            
+            // aapt resource value: 0x7f05018c
+            public const int serialnolinearLayout = 2131034508;
             
             // aapt resource value: 0x7f05001a
             public const int showCustom = 2131034138;
@@ -2409,8 +2814,14 @@ namespace CydaTec
             // aapt resource value: 0x7f050019
             public const int showTitle = 2131034137;
             
+            // aapt resource value: 0x7f05018d
+            public const int spType = 2131034509;
+            
             // aapt resource value: 0x7f0500a1
             public const int spinnerCountry = 2131034273;
+            
+            // aapt resource value: 0x7f050195
+            public const int spinnerCourseType = 2131034517;
             
             // aapt resource value: 0x7f05010a
             public const int spinnerSupportType = 2131034378;
@@ -2420,6 +2831,9 @@ namespace CydaTec
             
             // aapt resource value: 0x7f050015
             public const int tabMode = 2131034133;
+            
+            // aapt resource value: 0x7f05018e
+            public const int textResult = 2131034510;
             
             // aapt resource value: 0x7f05008b
             public const int textView1 = 2131034251;
@@ -2480,6 +2894,9 @@ namespace CydaTec
             
             // aapt resource value: 0x7f050090
             public const int textViewLoginId = 2131034256;
+            
+            // aapt resource value: 0x7f05018f
+            public const int textViewMessage = 2131034511;
             
             // aapt resource value: 0x7f05008a
             public const int textViewName = 2131034250;
@@ -2580,6 +2997,9 @@ namespace CydaTec
             // aapt resource value: 0x7f05005b
             public const int textViewTargetValue = 2131034203;
             
+            // aapt resource value: 0x7f050190
+            public const int tip = 2131034512;
+            
             // aapt resource value: 0x7f0500e2
             public const int title = 2131034338;
             
@@ -2591,6 +3011,15 @@ namespace CydaTec
             
             // aapt resource value: 0x7f050001
             public const int triangle = 2131034113;
+            
+            // aapt resource value: 0x7f050191
+            public const int tvContactEmail = 2131034513;
+            
+            // aapt resource value: 0x7f050192
+            public const int tvContactName = 2131034514;
+            
+            // aapt resource value: 0x7f050193
+            public const int tvContactPhone = 2131034515;
             
             // aapt resource value: 0x7f050002
             public const int underline = 2131034114;
@@ -2615,6 +3044,9 @@ namespace CydaTec
             
             // aapt resource value: 0x7f0500cd
             public const int viewPagerIndicator = 2131034317;
+            
+            // aapt resource value: 0x7f050194
+            public const int viewpager = 2131034516;
             
             // aapt resource value: 0x7f0500c4
             public const int webViewProductContentIntro = 2131034308;
@@ -2674,6 +3106,42 @@ namespace CydaTec
             
             // aapt resource value: 0x7f030000
             public const int About = 2130903040;
+            
+            // aapt resource value: 0x7f030044
+            public const int CourseListForSingleCell = 2130903108;
+            
+            // aapt resource value: 0x7f030045
+            public const int CourseListItem = 2130903109;
+            
+            // aapt resource value: 0x7f030046
+            public const int CoursePage = 2130903110;
+            
+            // aapt resource value: 0x7f030047
+            public const int LoginFragment = 2130903111;
+            
+            // aapt resource value: 0x7f030048
+            public const int LogonLayout = 2130903112;
+            
+            // aapt resource value: 0x7f030049
+            public const int NewsForSingleCell = 2130903113;
+            
+            // aapt resource value: 0x7f03004a
+            public const int NewsLayout = 2130903114;
+            
+            // aapt resource value: 0x7f03004b
+            public const int NewsPage = 2130903115;
+            
+            // aapt resource value: 0x7f03004c
+            public const int ScannerOverlay = 2130903116;
+            
+            // aapt resource value: 0x7f03004d
+            public const int SerialNoHistoryTabFragment = 2130903117;
+            
+            // aapt resource value: 0x7f03004e
+            public const int SerialNoInputTabFragment = 2130903118;
+            
+            // aapt resource value: 0x7f03004f
+            public const int SerialNoLayout = 2130903119;
             
             // aapt resource value: 0x7f030001
             public const int abs__action_bar_home = 2130903041;
@@ -2768,6 +3236,15 @@ namespace CydaTec
             // aapt resource value: 0x7f03001f
             public const int ForgetPassword = 2130903071;
             
+            // aapt resource value: 0x7f030050
+            public const int contactlayoutview = 2130903120;
+            
+            // aapt resource value: 0x7f030051
+            public const int courselistpage = 2130903121;
+            
+            // aapt resource value: 0x7f030059
+            public const int fragment_host = 2130903129;
+            
             // aapt resource value: 0x7f030020
             public const int fragment_progress = 2130903072;
             
@@ -2855,6 +3332,24 @@ namespace CydaTec
             // aapt resource value: 0x7f03003c
             public const int SerialNoScanner = 2130903100;
             
+            // aapt resource value: 0x7f030052
+            public const int help_menu_china = 2130903122;
+            
+            // aapt resource value: 0x7f030053
+            public const int help_menu_tw = 2130903123;
+            
+            // aapt resource value: 0x7f030054
+            public const int main = 2130903124;
+            
+            // aapt resource value: 0x7f030055
+            public const int news_fragment = 2130903125;
+            
+            // aapt resource value: 0x7f030056
+            public const int products = 2130903126;
+            
+            // aapt resource value: 0x7f030057
+            public const int serviceSupportLayout = 2130903127;
+            
             // aapt resource value: 0x7f03003d
             public const int sherlock_spinner_dropdown_item = 2130903101;
             
@@ -2869,6 +3364,9 @@ namespace CydaTec
             
             // aapt resource value: 0x7f030041
             public const int Tab = 2130903105;
+            
+            // aapt resource value: 0x7f030058
+            public const int support_send = 2130903128;
             
             // aapt resource value: 0x7f030042
             public const int zxingscanneractivitylayout = 2130903106;
@@ -2897,6 +3395,36 @@ namespace CydaTec
             
             // aapt resource value: 0x7f0c0002
             public const int ActionBarMenuOffline = 2131492866;
+            
+            // aapt resource value: 0x7f0c0003
+            public const int creation_nosearch_save = 2131492867;
+            
+            // aapt resource value: 0x7f0c0004
+            public const int creation_search_save = 2131492868;
+            
+            // aapt resource value: 0x7f0c0005
+            public const int login = 2131492869;
+            
+            // aapt resource value: 0x7f0c0006
+            public const int menu = 2131492870;
+            
+            // aapt resource value: 0x7f0c0007
+            public const int menuNotLogin = 2131492871;
+            
+            // aapt resource value: 0x7f0c0008
+            public const int refresh = 2131492872;
+            
+            // aapt resource value: 0x7f0c0009
+            public const int serilno = 2131492873;
+            
+            // aapt resource value: 0x7f0c000a
+            public const int serilnonologin = 2131492874;
+            
+            // aapt resource value: 0x7f0c000b
+            public const int top_menu = 2131492875;
+            
+            // aapt resource value: 0x7f0c000c
+            public const int top_menu_nm = 2131492876;
             
             static Menu()
             {
@@ -3040,6 +3568,18 @@ namespace CydaTec
             // aapt resource value: 0x7f04001e
             public const int MenuSupport = 2130968606;
             
+            // aapt resource value: 0x7f04006a
+            public const int MsgFailTime3 = 2130968682;
+            
+            // aapt resource value: 0x7f04006b
+            public const int MsgResetPassword = 2130968683;
+            
+            // aapt resource value: 0x7f04006c
+            public const int MsgWorningCheck = 2130968684;
+            
+            // aapt resource value: 0x7f04006d
+            public const int MsgWrongInput = 2130968685;
+            
             // aapt resource value: 0x7f04005e
             public const int NewsDataEmpty = 2130968670;
             
@@ -3060,6 +3600,9 @@ namespace CydaTec
             
             // aapt resource value: 0x7f04002c
             public const int ProductHot = 2130968620;
+            
+            // aapt resource value: 0x7f04006e
+            public const int SerialNo = 2130968686;
             
             // aapt resource value: 0x7f040034
             public const int SerialNoErrorCode10 = 2130968628;
@@ -3118,6 +3661,9 @@ namespace CydaTec
             // aapt resource value: 0x7f040069
             public const int SerialNoUploadStatus = 2130968681;
             
+            // aapt resource value: 0x7f04006f
+            public const int SnAdded = 2130968687;
+            
             // aapt resource value: 0x7f040053
             public const int SupportContactInfo = 2130968659;
             
@@ -3139,8 +3685,35 @@ namespace CydaTec
             // aapt resource value: 0x7f04004f
             public const int SupportType = 2130968655;
             
+            // aapt resource value: 0x7f040070
+            public const int TabCourse = 2130968688;
+            
             // aapt resource value: 0x7f040042
             public const int TakePicture = 2130968642;
+            
+            // aapt resource value: 0x7f040071
+            public const int UploadErrormsg_10 = 2130968689;
+            
+            // aapt resource value: 0x7f040072
+            public const int UploadErrormsg_11 = 2130968690;
+            
+            // aapt resource value: 0x7f040073
+            public const int UploadErrormsg_12 = 2130968691;
+            
+            // aapt resource value: 0x7f040074
+            public const int UploadErrormsg_13 = 2130968692;
+            
+            // aapt resource value: 0x7f040075
+            public const int UploadErrormsg_2 = 2130968693;
+            
+            // aapt resource value: 0x7f040076
+            public const int UploadErrormsg_4 = 2130968694;
+            
+            // aapt resource value: 0x7f040077
+            public const int UploadErrormsg_5 = 2130968695;
+            
+            // aapt resource value: 0x7f040078
+            public const int UploadErrormsg_6 = 2130968696;
             
             // aapt resource value: 0x7f040014
             public const int about = 2130968596;
@@ -3184,6 +3757,9 @@ namespace CydaTec
             // aapt resource value: 0x7f040009
             public const int abs__shareactionprovider_share_with_application = 2130968585;
             
+            // aapt resource value: 0x7f040079
+            public const int app_name = 2130968697;
+            
             // aapt resource value: 0x7f04005c
             public const int drawer_close = 2130968668;
             
@@ -3205,6 +3781,15 @@ namespace CydaTec
             // aapt resource value: 0x7f04005d
             public const int menu_refresh = 2130968669;
             
+            // aapt resource value: 0x7f04007a
+            public const int no_data = 2130968698;
+            
+            // aapt resource value: 0x7f04007b
+            public const int no_hit_rate_user_guide = 2130968699;
+            
+            // aapt resource value: 0x7f04007c
+            public const int no_new_product = 2130968700;
+            
             // aapt resource value: 0x7f040018
             public const int offlineNoData = 2130968600;
             
@@ -3225,6 +3810,12 @@ namespace CydaTec
             
             // aapt resource value: 0x7f040012
             public const int submit = 2130968594;
+            
+            // aapt resource value: 0x7f04007d
+            public const int tabs_product = 2130968701;
+            
+            // aapt resource value: 0x7f04007e
+            public const int tx_contact_name_prefix = 2130968702;
             
             // aapt resource value: 0x7f040013
             public const int upload = 2130968595;

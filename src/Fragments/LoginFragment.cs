@@ -15,7 +15,6 @@ using Android.Views.InputMethods;
 using Android.Webkit;
 using Android.Widget;
 
-using Com.Refractored.Monodroidtoolkit.View;
 using UrlImageViewHelper;
 
 using Android.Support.V4.App;
@@ -43,6 +42,7 @@ namespace CydaTec.Fragments
 			_editor.PutString ("UserSessionKey", "");
 			_editor.PutString ("Country", "");
 			_editor.PutString ("CountryCode", "");
+			_editor.Apply ();
 			userName = prefs.GetString ("UserName", null);
 			HasOptionsMenu = true;
 			base.OnCreateView (inflater, container, savedInstanceState);

@@ -60,7 +60,7 @@ namespace CydaTec.Fragments
 
                 var types = base.Resources.GetStringArray(Resource.Array.productTypes);
                 // One tab per entry of the productTypes array.
-                m_Adapter = new ProductAdapter(base.ChildFragmentManager, types);
+                m_Adapter = new CydaTec.Adapters.ProductAdapter(base.ChildFragmentManager, types);
                 m_ViewPager.Adapter = m_Adapter;
 
                 m_PageIndicator.SetViewPager(m_ViewPager);

@@ -15,8 +15,6 @@ using Android.Views;
 using Android.Webkit;
 using Android.Widget;
 
-using Biz.Source_Code.Helpers;
-using Com.Refractored.Monodroidtoolkit.Loading;
 
 using Java.IO;
 
@@ -82,7 +80,7 @@ namespace CydaTec.Fragments
 
 			m_PageIndicator = ContentView.FindViewById<TabPageIndicator> (Resource.Id.Indicator);
 
-			m_Adapter = new SerialNoAdapter (ChildFragmentManager);
+			m_Adapter = new CydaTec.Adapters.SerialNoAdapter (ChildFragmentManager);
 			m_ViewPager.Adapter = m_Adapter;
 			m_PageIndicator.SetViewPager(m_ViewPager);
 			m_PageIndicator.CurrentItem = 0;
