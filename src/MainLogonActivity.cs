@@ -42,7 +42,7 @@ namespace CydaTec
         /// Must stay in the same order and have the same count as Sections; the loop below indexes
         /// both arrays with one i.
         /// </summary>
-        private static int[] icons = new int[]{ Resource.Drawable.icon_briveria_product, Resource.Drawable.icon_serial_no, Resource.Drawable.icon_contact_us, Resource.Drawable.icon_new_course, Resource.Drawable.icon_agp_quota, Resource.Drawable.icon_support, Resource.Drawable.icon_news };
+        private int[] icons = new int[]{ Resource.Drawable.icon_briveria_product, Resource.Drawable.icon_serial_no, Resource.Drawable.icon_contact_us, Resource.Drawable.icon_new_course, Resource.Drawable.icon_agp_quota, Resource.Drawable.icon_support, Resource.Drawable.icon_news };
 
         private List<DrawerItem> drawerDatas = new List<DrawerItem>();  
         private MyActionBarDrawerToggle m_DrawerToggle;

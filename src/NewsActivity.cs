@@ -45,7 +45,7 @@ namespace CydaTec
             }
 
             listView = FindViewById<ListView>(Resource.Id.listViewNews);
-            listView.Adapter = new NewsAdapter(this, datas);
+            listView.Adapter = new NewsAdapter(this, datas ?? new List<NewsItem>());
 
             listView.ItemClick += listView_ItemClick;
 

@@ -356,10 +356,9 @@ namespace CydaTec
                 SqliteCommand dbcmd = dbcmdReadSerialNoHistory;
                 SqliteDataReader dbreader = dbcmd.ExecuteReader();
 
-                if (dbreader.HasRows)
-                {
-                    return true;
-                }
+                // Closing releases the read lock that an open reader would keep on the file.
+                result = dbreader.HasRows;
+                dbConnection.Close();
             }
             catch (Exception e)
             {
@@ -543,12 +542,17 @@ namespace CydaTec
             }
 
             /// <summary>
-            /// The result code is not checked. This runs even when the user cancels, and then loads
-            /// whatever exists at _file.
+            /// A cancelled capture leaves no picture at _file: nothing is shown or stored with the
+            /// next entry.
             /// </summary>
             public override void OnActivityResult(int requestCode, Android.App.Result resultCode, Intent data)
             {
                 base.OnActivityResult(requestCode, resultCode, data);
+                if (resultCode != Android.App.Result.Ok)
+                {
+                    _file = null;
+                    return;
+                }
 
                 // Make it available in the gallery
 

@@ -134,6 +134,9 @@ namespace CydaTec.Fragments
 									var verification = value[0];
 									switch(verification)
 									{
+									case "-1":
+										mesage.Text = res.GetString(Resource.String.MsgWrongInput);
+										break;
 									case "-2":
 										mesage.Text = res.GetString(Resource.String.MsgResetPassword);
 										break;
@@ -215,29 +218,6 @@ namespace CydaTec.Fragments
 				intent.PutExtra ("Country", ContentView.FindViewById<Spinner> (Resource.Id.LoginCountryCode).SelectedItem.ToString ());
 
 				StartActivity (intent);
-			};
-
-			EditText password = (EditText)ContentView.FindViewById<EditText> (Resource.Id.LoginPassword);
-			password.KeyPress += (object sender, View.KeyEventArgs e) => {
-
-				if (e.Event.Action == KeyEventActions.Down && e.KeyCode == Keycode.Enter) {
-					v.Vibrate (100);
-					progressBarLoading.Visibility = ViewStates.Visible;
-					Task.Factory.StartNew(() => { 
-						System.Threading.Thread.Sleep(2000); 
-						this.Activity.RunOnUiThread(() =>{
-								login();
-								progressBarLoading.Visibility = ViewStates.Gone;
-							});
-
-						this.Activity.RunOnUiThread(() =>{
-							});
-					});
-
-				}else{
-					e.Handled = false;
-				}
-
 			};
 
 			var productNav = ContentView.FindViewById<LinearLayout> (Resource.Id.NavBar_Product);
