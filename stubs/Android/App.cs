@@ -16,9 +16,9 @@ using Android.Widget;
 
 namespace Android.App
 {
-    public enum Result { Canceled = 0, FirstUser = 1, Ok = -1 }
+    public enum Result { Canceled = 0, Ok = -1 }
 
-    public enum ActionBarNavigationMode { Standard = 0, List = 1, Tabs = 2 }
+    public enum ActionBarNavigationMode { Tabs = 2 }
 
     [AttributeUsage(AttributeTargets.Class)]
     public sealed class ActivityAttribute : Attribute
@@ -27,11 +27,9 @@ namespace Android.App
         public string Icon { get; set; }
         public string Theme { get; set; }
         public bool MainLauncher { get; set; }
-        public bool NoHistory { get; set; }
         public LaunchMode LaunchMode { get; set; }
         public SoftInput WindowSoftInputMode { get; set; }
         public ScreenOrientation ScreenOrientation { get; set; }
-        public ConfigChanges ConfigurationChanges { get; set; }
     }
 
     public class Activity : Context
@@ -44,9 +42,6 @@ namespace Android.App
         internal bool finishing, menuPosted;
         internal int state, requestCode = -1;
         internal object resultTarget;
-        internal Result resultCode = Result.Canceled;
-        internal Intent resultData;
-        string title;
         ActionBar actionBar;
         FragmentManager fragmentManager;
 
@@ -57,17 +52,12 @@ namespace Android.App
         }
 
         public Intent Intent { get; set; }
-        public bool IsFinishing => finishing;
         public LayoutInflater LayoutInflater => LayoutInflater.From(this);
         public MenuInflater MenuInflater { get; } = new MenuInflater();
         public ActionBar ActionBar => actionBar ?? (actionBar = new ActionBar(bar));
         public FragmentManager FragmentManager => fragmentManager ?? (fragmentManager = Manage(new FragmentManager()));
 
-        public string Title
-        {
-            get => title ?? GetType().GetCustomAttribute<ActivityAttribute>()?.Label ?? Host.App.GetName().Name;
-            set { title = value; bar.Title = value; }
-        }
+        public string Title => GetType().GetCustomAttribute<ActivityAttribute>()?.Label ?? Host.App.GetName().Name;
 
         public View CurrentFocus => focus != null && focus.Root == decor ? focus : View.Tree(decor).FirstOrDefault(v => v.focusable);
 
@@ -101,11 +91,6 @@ namespace Android.App
             finishing = true;
             Host.Loop.Post(() => Host.Finish(this));
         }
-
-        public void StartActivityForResult(Intent intent, int requestCode) => Host.StartActivity(this, intent, requestCode, this);
-        public void StartActivityForResult(Type type, int requestCode) => StartActivityForResult(new Intent(this, type), requestCode);
-        public void SetResult(Result resultCode) => SetResult(resultCode, null);
-        public void SetResult(Result resultCode, Intent data) { this.resultCode = resultCode; resultData = data; }
 
         public void InvalidateOptionsMenu()
         {
@@ -159,7 +144,7 @@ namespace Android.App
 
         public virtual void OnBackPressed()
         {
-            if (!managers.Any(m => m.PopBackStack())) Finish();
+            Finish();
         }
 
         public virtual bool OnTouchEvent(MotionEvent e) => false;
@@ -222,7 +207,6 @@ namespace Android.App
         }
 
         internal void DoNewIntent(Intent intent) { DoPause(); OnNewIntent(intent); DoResume(); }
-        internal void DoActivityResult(int requestCode, Result result, Intent data) => OnActivityResult(requestCode, result, data);
     }
 
     /// <summary>The window's root view.</summary>
@@ -239,7 +223,7 @@ namespace Android.App
         internal readonly Activity owner;
         internal readonly List<TabState> Tabs = new List<TabState>();
         internal string Title, Subtitle, Indicator;
-        internal bool HomeUp, HomeEnabled, Showing = true;
+        internal bool HomeUp, HomeEnabled;
         internal int Mode;
         internal TabState Selected;
 
@@ -296,9 +280,7 @@ namespace Android.App
         internal ActionBar(Bar bar) { this.bar = bar; }
 
         public string Title { get => bar.Title ?? bar.owner.Title; set => bar.Title = value; }
-        public string Subtitle { get => bar.Subtitle; set => bar.Subtitle = value; }
         public ActionBarNavigationMode NavigationMode { get => (ActionBarNavigationMode)bar.Mode; set => bar.Mode = (int)value; }
-        public bool IsShowing => bar.Showing;
         public int TabCount => bar.Tabs.Count;
         public Tab SelectedTab => bar.Selected?.Native;
         public int SelectedNavigationIndex => bar.Selected?.Index ?? -1;
@@ -306,19 +288,10 @@ namespace Android.App
         public void SetIcon(int resId) { }
         public void SetDisplayHomeAsUpEnabled(bool showHomeAsUp) => bar.HomeUp = showHomeAsUp;
         public void SetHomeButtonEnabled(bool enabled) => bar.HomeEnabled = enabled;
-        public void Show() => bar.Showing = true;
-        public void Hide() => bar.Showing = false;
         public Tab NewTab() => new TabState().Native;
         public void AddTab(Tab tab) => bar.Add(tab.state);
         public void SelectTab(Tab tab) => bar.Select(tab?.state);
         public Tab GetTabAt(int index) => bar.Tabs[index].Native;
-
-        public interface ITabListener
-        {
-            void OnTabReselected(Tab tab, FragmentTransaction ft);
-            void OnTabSelected(Tab tab, FragmentTransaction ft);
-            void OnTabUnselected(Tab tab, FragmentTransaction ft);
-        }
 
         public class TabEventArgs : EventArgs
         {
@@ -329,24 +302,20 @@ namespace Android.App
         public class Tab : Java.Lang.Object
         {
             internal readonly TabState state;
-            ITabListener listener;
 
             internal Tab(TabState state) { this.state = state; }
 
             public int Position => state.Index;
-            public string Text => state.Text;
             public Tab SetText(string text) { state.Text = text; return this; }
             public Tab SetIcon(int resId) { state.Icon = resId; return this; }
-            public Tab SetTabListener(ITabListener l) { listener = l; return this; }
 
-            public event EventHandler<TabEventArgs> TabSelected, TabUnselected, TabReselected;
+            public event EventHandler<TabEventArgs> TabSelected, TabUnselected;
 
             internal void Fire(int kind, FragmentTransaction ft)
             {
                 var e = new TabEventArgs(ft);
-                if (kind == 0) { listener?.OnTabSelected(this, ft); TabSelected?.Invoke(this, e); }
-                else if (kind == 1) { listener?.OnTabUnselected(this, ft); TabUnselected?.Invoke(this, e); }
-                else { listener?.OnTabReselected(this, ft); TabReselected?.Invoke(this, e); }
+                if (kind == 0) TabSelected?.Invoke(this, e);
+                else if (kind == 1) TabUnselected?.Invoke(this, e);
             }
         }
     }
@@ -354,8 +323,6 @@ namespace Android.App
     public class Fragment : FragmentCore
     {
         public Activity Activity => host;
-        public FragmentManager FragmentManager => (FragmentManager)manager;
-        public FragmentManager ChildFragmentManager => (FragmentManager)Child(() => new FragmentManager());
         public virtual void OnActivityResult(int requestCode, Result resultCode, Intent data) { }
         internal override void DoActivityResult(int requestCode, Result result, Intent data) => OnActivityResult(requestCode, result, data);
     }
@@ -364,8 +331,6 @@ namespace Android.App
     {
         public FragmentTransaction BeginTransaction() => new FragmentTransaction { fm = this };
         public Fragment FindFragmentById(int id) => (Fragment)ById(id);
-        public Fragment FindFragmentByTag(string tag) => (Fragment)ByTag(tag);
-        public bool ExecutePendingTransactions() => Exec();
     }
 
     public class FragmentTransaction : FragmentTransactionCore
@@ -375,7 +340,6 @@ namespace Android.App
         public FragmentTransaction Replace(int containerViewId, Fragment fragment) => Replace(containerViewId, fragment, null);
         public FragmentTransaction Replace(int containerViewId, Fragment fragment, string tag) { DoReplace(containerViewId, fragment, tag); return this; }
         public FragmentTransaction Remove(Fragment fragment) { DoRemove(fragment); return this; }
-        public FragmentTransaction AddToBackStack(string name) { toBackStack = true; return this; }
     }
 
     public class Dialog : Java.Lang.Object, IDialogInterface
@@ -390,7 +354,6 @@ namespace Android.App
         public void Show() { if (!IsShowing) Host.Dialogs.Add(this); }
         public void Dismiss() => Host.Dialogs.Remove(this);
         public void Cancel() => Dismiss();
-        public void SetCancelable(bool flag) => cancelable = flag;
         public void SetCanceledOnTouchOutside(bool cancel) { }
         public void SetTitle(string text) => title = text;
         internal virtual string Line() => "dialog: \"" + title + "\"";
@@ -407,13 +370,12 @@ namespace Android.App
         public void SetMessage(string text) => message = text;
         public void SetButton(string text, EventHandler<DialogClickEventArgs> handler) { texts[0] = text; handlers[0] = handler; }
         public void SetButton2(string text, EventHandler<DialogClickEventArgs> handler) { texts[1] = text; handlers[1] = handler; }
-        public void SetButton3(string text, EventHandler<DialogClickEventArgs> handler) { texts[2] = text; handlers[2] = handler; }
 
         /// <summary>Presses button 0 (positive), 1 (negative) or 2 (neutral).</summary>
         internal bool Press(int which)
         {
             if (texts[which] == null) return false;
-            handlers[which]?.Invoke(this, new DialogClickEventArgs(-1 - which));
+            handlers[which]?.Invoke(this, new DialogClickEventArgs());
             Dismiss();
             return true;
         }
@@ -428,14 +390,10 @@ namespace Android.App
             public Builder(Context context) { dialog = new AlertDialog(context); }
 
             public Builder SetTitle(string title) { dialog.title = title; return this; }
-            public Builder SetTitle(int resId) => SetTitle(dialog.owner.GetString(resId));
             public Builder SetMessage(string message) { dialog.message = message; return this; }
-            public Builder SetMessage(int resId) => SetMessage(dialog.owner.GetString(resId));
-            public Builder SetIcon(int resId) => this;
             public Builder SetCancelable(bool cancelable) { dialog.cancelable = cancelable; return this; }
             public Builder SetPositiveButton(string text, EventHandler<DialogClickEventArgs> handler) { dialog.SetButton(text, handler); return this; }
             public Builder SetNegativeButton(string text, EventHandler<DialogClickEventArgs> handler) { dialog.SetButton2(text, handler); return this; }
-            public Builder SetNeutralButton(string text, EventHandler<DialogClickEventArgs> handler) { dialog.SetButton3(text, handler); return this; }
             public AlertDialog Create() => dialog;
 
             public AlertDialog Show()
@@ -455,7 +413,6 @@ namespace Android.App
     {
         internal NotificationManager() { }
         public void Notify(int id, Notification notification) => Host.Event("notification " + id + ": " + notification.text);
-        public void Cancel(int id) { }
     }
 }
 
@@ -472,11 +429,8 @@ namespace Android.Runtime
         bool hasMenu;
 
         public bool RetainInstance { get; set; }
-        public Bundle Arguments { get; set; }
         public View View { get; internal set; }
         public bool IsAdded => manager != null && host != null;
-        public int Id => containerId;
-        public string Tag => tag;
 
         public bool HasOptionsMenu
         {
@@ -534,9 +488,6 @@ namespace Android.Runtime
         internal int state;
         internal readonly List<FragmentCore> added = new List<FragmentCore>();
         readonly List<FragmentTransactionCore> pending = new List<FragmentTransactionCore>();
-        readonly Stack<FragmentTransactionCore> backStack = new Stack<FragmentTransactionCore>();
-
-        public int BackStackEntryCount => backStack.Count;
 
         internal FragmentCore ById(int id) => added.LastOrDefault(f => f.containerId == id);
         internal FragmentCore ByTag(string tag) => added.LastOrDefault(f => f.tag != null && f.tag == tag);
@@ -554,18 +505,10 @@ namespace Android.Runtime
             {
                 var t = pending[0];
                 pending.RemoveAt(0);
-                t.Run(false);
-                if (t.toBackStack) backStack.Push(t);
+                t.Run();
                 any = true;
             }
             return any;
-        }
-
-        internal bool PopBackStack()
-        {
-            if (backStack.Count == 0) return false;
-            backStack.Pop().Run(true);
-            return true;
         }
 
         internal void SetState(int s)
@@ -681,8 +624,7 @@ namespace Android.Runtime
     public abstract class FragmentTransactionCore : Java.Lang.Object
     {
         internal FragmentManagerCore fm;
-        internal bool toBackStack;
-        readonly List<Action<bool>> ops = new List<Action<bool>>();
+        readonly List<Action> ops = new List<Action>();
         bool committed;
 
         public bool IsEmpty => ops.Count == 0;
@@ -695,11 +637,9 @@ namespace Android.Runtime
             return 0;
         }
 
-        public int CommitAllowingStateLoss() => Commit();
-
-        internal void Run(bool reverse)
+        internal void Run()
         {
-            foreach (var op in reverse ? Enumerable.Reverse(ops) : ops) op(reverse);
+            foreach (var op in ops) op();
         }
 
         internal void DoAdd(int id, FragmentCore f, string tag, ViewGroup container)
@@ -708,26 +648,19 @@ namespace Android.Runtime
             f.containerId = id;
             f.tag = tag;
             f.container = container;
-            ops.Add(back => { if (back) fm.Remove(f); else { f.manager = fm; fm.Add(f); } });
+            ops.Add(() => { f.manager = fm; fm.Add(f); });
         }
 
-        internal void DoRemove(FragmentCore f) => ops.Add(back => { if (back) { f.manager = fm; fm.Add(f); } else fm.Remove(f); });
+        internal void DoRemove(FragmentCore f) => ops.Add(() => fm.Remove(f));
 
         internal void DoReplace(int id, FragmentCore f, string tag)
         {
             f.manager = fm;
             f.containerId = id;
             f.tag = tag;
-            List<FragmentCore> old = null;
-            ops.Add(back =>
+            ops.Add(() =>
             {
-                if (back)
-                {
-                    fm.Remove(f);
-                    foreach (var g in old) { g.manager = fm; fm.Add(g); }
-                    return;
-                }
-                old = fm.added.Where(g => g.containerId == id).ToList();
+                var old = fm.added.Where(g => g.containerId == id).ToList();
                 foreach (var g in old) fm.Remove(g);
                 f.manager = fm;
                 fm.Add(f);

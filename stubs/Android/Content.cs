@@ -19,15 +19,10 @@ using Android.Views.InputMethods;
 
 namespace Android.Content
 {
-    public enum FileCreationMode { Private = 0 }
-
     [Flags]
-    public enum ActivityFlags { ClearTask = 0x8000, ClearTop = 0x4000000, SingleTop = 0x20000000, NewTask = 0x10000000, NoHistory = 0x40000000 }
+    public enum ActivityFlags { NewTask = 0x10000000 }
 
-    public class ActivityNotFoundException : Java.Lang.RuntimeException
-    {
-        public ActivityNotFoundException(string message = null) : base(message) { }
-    }
+    public class ActivityNotFoundException : Java.Lang.RuntimeException { }
 
     public interface IDialogInterface
     {
@@ -37,8 +32,6 @@ namespace Android.Content
 
     public class DialogClickEventArgs : EventArgs
     {
-        public DialogClickEventArgs(int which) { Which = which; }
-        public int Which { get; }
     }
 
     public abstract class Context : Java.Lang.Object
@@ -49,11 +42,8 @@ namespace Android.Content
         public Resources Resources => Android.Content.Res.Res.Instance;
         public string PackageName => Host.Package;
         public PackageManager PackageManager { get; } = new PackageManager();
-        public Context ApplicationContext => this;
-        public string GetString(int resId) => Resources.GetString(resId);
         public Java.IO.File FilesDir => new Java.IO.File(Path.Combine(Host.DataDir, "files"));
         public Java.IO.File GetFileStreamPath(string name) => new Java.IO.File(FilesDir, name);
-        public ISharedPreferences GetSharedPreferences(string name, FileCreationMode mode) => Prefs.Get(name);
 
         public Java.Lang.Object GetSystemService(string name)
         {
@@ -77,7 +67,7 @@ namespace Android.Content
     {
         public const string ActionMain = "android.intent.action.MAIN", ActionView = "android.intent.action.VIEW", ActionSend = "android.intent.action.SEND",
             ActionMediaScannerScanFile = "android.intent.action.MEDIA_SCANNER_SCAN_FILE", CategoryHome = "android.intent.category.HOME",
-            CategoryLauncher = "android.intent.category.LAUNCHER", ExtraStream = "android.intent.extra.STREAM", ExtraText = "android.intent.extra.TEXT";
+            CategoryLauncher = "android.intent.category.LAUNCHER", ExtraStream = "android.intent.extra.STREAM";
 
         internal System.Type component;
         internal readonly List<string> Categories = new List<string>();
@@ -104,51 +94,28 @@ namespace Android.Content
 
         Intent Put(string name, object value) { Extras.map[name] = value; return this; }
         public Intent PutExtra(string name, string value) => Put(name, value);
-        public Intent PutExtra(string name, int value) => Put(name, value);
-        public Intent PutExtra(string name, long value) => Put(name, value);
-        public Intent PutExtra(string name, bool value) => Put(name, value);
-        public Intent PutExtra(string name, double value) => Put(name, value);
-        public Intent PutExtra(string name, string[] value) => Put(name, value?.ToArray());
         public Intent PutExtra(string name, IParcelable value) => Put(name, value);
         public Intent PutStringArrayListExtra(string name, IList<string> value) => Put(name, value == null ? null : new List<string>(value));
 
-        public bool HasExtra(string name) => Extras.map.ContainsKey(name);
         public string GetStringExtra(string name) => Extras.Get(name) as string;
-        public int GetIntExtra(string name, int defaultValue) => Extras.Get(name) is int v ? v : defaultValue;
-        public long GetLongExtra(string name, long defaultValue) => Extras.Get(name) is long v ? v : defaultValue;
-        public bool GetBooleanExtra(string name, bool defaultValue) => Extras.Get(name) is bool v ? v : defaultValue;
-        public double GetDoubleExtra(string name, double defaultValue) => Extras.Get(name) is double v ? v : defaultValue;
-        public string[] GetStringArrayExtra(string name) => Extras.Get(name) as string[];
         public IList<string> GetStringArrayListExtra(string name) => Extras.Get(name) is List<string> l ? new List<string>(l) : null;
         public Java.Lang.Object GetParcelableExtra(string name) => Extras.Get(name) as Java.Lang.Object;
     }
 
     public interface ISharedPreferences
     {
-        bool Contains(string key);
         string GetString(string key, string defValue);
-        int GetInt(string key, int defValue);
-        long GetLong(string key, long defValue);
-        float GetFloat(string key, float defValue);
-        bool GetBoolean(string key, bool defValue);
         ISharedPreferencesEditor Edit();
     }
 
     public interface ISharedPreferencesEditor
     {
         ISharedPreferencesEditor PutString(string key, string value);
-        ISharedPreferencesEditor PutInt(string key, int value);
-        ISharedPreferencesEditor PutLong(string key, long value);
-        ISharedPreferencesEditor PutFloat(string key, float value);
-        ISharedPreferencesEditor PutBoolean(string key, bool value);
-        ISharedPreferencesEditor Remove(string key);
-        ISharedPreferencesEditor Clear();
         void Apply();
-        bool Commit();
     }
 
     /// <summary>A preferences file (shared_prefs/NAME.xml in the data folder, Android's format). An editor's
-    /// changes reach the map and the file on Apply or Commit only.</summary>
+    /// changes reach the map and the file on Apply only.</summary>
     internal sealed class Prefs : Java.Lang.Object, ISharedPreferences
     {
         internal static readonly Dictionary<string, Prefs> Open = new Dictionary<string, Prefs>();
@@ -184,19 +151,13 @@ namespace Android.Content
         }
 
         T Value<T>(string key, T defValue) { lock (map) return map.TryGetValue(key, out var v) && v is T t ? t : defValue; }
-        public bool Contains(string key) { lock (map) return map.ContainsKey(key); }
         public string GetString(string key, string defValue) => Value(key, defValue);
-        public int GetInt(string key, int defValue) => Value(key, defValue);
-        public long GetLong(string key, long defValue) => Value(key, defValue);
-        public float GetFloat(string key, float defValue) => Value(key, defValue);
-        public bool GetBoolean(string key, bool defValue) => Value(key, defValue);
         public ISharedPreferencesEditor Edit() => new Editor(this);
 
-        void Write(Dictionary<string, object> changes, bool clear)
+        void Write(Dictionary<string, object> changes)
         {
             lock (map)
             {
-                if (clear) map.Clear();
                 foreach (var c in changes)
                     if (c.Value == null) map.Remove(c.Key); else map[c.Key] = c.Value;
                 Directory.CreateDirectory(Path.GetDirectoryName(path));
@@ -213,35 +174,24 @@ namespace Android.Content
         {
             readonly Prefs prefs;
             readonly Dictionary<string, object> changes = new Dictionary<string, object>();
-            bool clear;
 
             internal Editor(Prefs prefs) { this.prefs = prefs; }
 
             ISharedPreferencesEditor Put(string key, object value) { changes[key] = value; return this; }
             public ISharedPreferencesEditor PutString(string key, string value) => Put(key, value);
-            public ISharedPreferencesEditor PutInt(string key, int value) => Put(key, value);
-            public ISharedPreferencesEditor PutLong(string key, long value) => Put(key, value);
-            public ISharedPreferencesEditor PutFloat(string key, float value) => Put(key, value);
-            public ISharedPreferencesEditor PutBoolean(string key, bool value) => Put(key, value);
-            public ISharedPreferencesEditor Remove(string key) => Put(key, null);
-            public ISharedPreferencesEditor Clear() { clear = true; return this; }
-            public void Apply() => prefs.Write(changes, clear);
-            public bool Commit() { prefs.Write(changes, clear); return true; }
+            public void Apply() => prefs.Write(changes);
         }
     }
 }
 
 namespace Android.Content.PM
 {
-    public enum LaunchMode { Multiple = 0, SingleTop = 1, SingleTask = 2, SingleInstance = 3 }
+    public enum LaunchMode { SingleTop = 1 }
 
-    public enum ScreenOrientation { Unspecified = -1, Landscape = 0, Portrait = 1, Sensor = 4 }
-
-    [Flags]
-    public enum ConfigChanges { Locale = 4, Keyboard = 16, KeyboardHidden = 32, Orientation = 128, ScreenSize = 1024 }
+    public enum ScreenOrientation { Portrait = 1 }
 
     [Flags]
-    public enum PackageInfoFlags { Activities = 1, MatchDefaultOnly = 65536 }
+    public enum PackageInfoFlags { MatchDefaultOnly = 65536 }
 
     public class ResolveInfo : Java.Lang.Object
     {
@@ -249,9 +199,7 @@ namespace Android.Content.PM
 
     public class PackageInfo : Java.Lang.Object
     {
-        public string PackageName { get; internal set; }
         public string VersionName { get; internal set; }
-        public int VersionCode { get; internal set; }
     }
 
     public class PackageManager : Java.Lang.Object
@@ -269,8 +217,7 @@ namespace Android.Content.PM
         {
             if (packageName != Host.Package) throw new NameNotFoundException(packageName);
             Host.Manifest.TryGetValue("versionName", out var name);
-            Host.Manifest.TryGetValue("versionCode", out var code);
-            return new PackageInfo { PackageName = packageName, VersionName = name, VersionCode = int.TryParse(code, out var c) ? c : 0 };
+            return new PackageInfo { VersionName = name };
         }
     }
 }
@@ -302,27 +249,13 @@ namespace Android.OS
         internal readonly Dictionary<string, object> map = new Dictionary<string, object>();
 
         internal object Get(string key) => key != null && map.TryGetValue(key, out var v) ? v : null;
-        public bool ContainsKey(string key) => map.ContainsKey(key);
-        public void PutString(string key, string value) => map[key] = value;
         public void PutInt(string key, int value) => map[key] = value;
-        public void PutBoolean(string key, bool value) => map[key] = value;
-        public string GetString(string key) => Get(key) as string;
-        public int GetInt(string key) => GetInt(key, 0);
         public int GetInt(string key, int defaultValue) => Get(key) is int v ? v : defaultValue;
-        public bool GetBoolean(string key, bool defaultValue = false) => Get(key) is bool v ? v : defaultValue;
-    }
-
-    public sealed class Looper : Java.Lang.Object
-    {
-        public static Looper MainLooper { get; } = new Looper();
-        public static Looper MyLooper() => Host.Loop.OnUi ? MainLooper : null;
     }
 
     public class Handler : Java.Lang.Object
     {
         public Handler() { }
-        public Handler(Looper looper) { }
-        public bool Post(Action action) { Host.Loop.Post(action); return true; }
         public bool PostDelayed(Action action, long delayMillis) { Host.Loop.Post(action, delayMillis); return true; }
         public void RemoveCallbacks(Action action) => Host.Loop.Remove(action);
     }
@@ -330,17 +263,14 @@ namespace Android.OS
     public class Vibrator : Java.Lang.Object
     {
         internal Vibrator() { }
-        public bool HasVibrator => true;
         public void Vibrate(long milliseconds) => Host.Record("vibrate " + milliseconds + " ms");
-        public void Cancel() { }
     }
 
     /// <summary>Device storage: the sdcard folder inside the device's data folder.</summary>
     public class Environment : Java.Lang.Object
     {
-        public const string DirectoryDcim = "DCIM", DirectoryPictures = "Pictures", DirectoryDownloads = "Download", MediaMounted = "mounted";
+        public const string DirectoryDcim = "DCIM";
         public static Java.IO.File ExternalStorageDirectory => new Java.IO.File(Path.Combine(Host.DataDir, "sdcard"));
-        public static string ExternalStorageState => MediaMounted;
         public static Java.IO.File GetExternalStoragePublicDirectory(string type) => new Java.IO.File(ExternalStorageDirectory, type);
     }
 }
@@ -376,7 +306,6 @@ namespace Android.Net
         }
 
         public string Scheme => parts.Groups[1].Success ? parts.Groups[1].Value : null;
-        public string Host => parts.Groups[2].Success ? parts.Groups[2].Value : null;
         public string Path => System.Uri.UnescapeDataString(parts.Groups[3].Value);
         public override string ToString() => text;
     }
@@ -385,8 +314,6 @@ namespace Android.Net
     {
         internal NetworkInfo() { }
         public bool IsAvailable => true;
-        public bool IsConnected => true;
-        public bool IsConnectedOrConnecting => true;
     }
 
     public class ConnectivityManager : Java.Lang.Object

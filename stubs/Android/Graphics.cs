@@ -13,9 +13,6 @@ namespace Android.Graphics
         public int Width => image.Width;
         public int Height => image.Height;
         public override void Dispose() => image.Dispose();
-        public void Recycle() => Dispose();
-
-        public static Bitmap CreateScaledBitmap(Bitmap src, int dstWidth, int dstHeight, bool filter) => new Bitmap(new SD.Bitmap(src.image, dstWidth, dstHeight));
 
         public static Bitmap CreateBitmap(Bitmap source, int x, int y, int width, int height)
         {
@@ -35,12 +32,9 @@ namespace Android.Graphics
         {
             public bool InJustDecodeBounds { get; set; }
             public int InSampleSize { get; set; }
-            public bool InPurgeable { get; set; }
             public int OutWidth { get; set; }
             public int OutHeight { get; set; }
         }
-
-        public static Bitmap DecodeFile(string pathName) => DecodeFile(pathName, null);
 
         public static Bitmap DecodeFile(string pathName, Options opts)
         {
@@ -50,7 +44,6 @@ namespace Android.Graphics
 
         public static Bitmap DecodeByteArray(byte[] data, int offset, int length) => DecodeByteArray(data, offset, length, null);
         public static Bitmap DecodeByteArray(byte[] data, int offset, int length, Options opts) => Decode(new MemoryStream(data, offset, length), opts);
-        public static Bitmap DecodeStream(Stream stream) => Decode(stream, null);
 
         // The sample size is rounded down to a power of two, as Android's decoder does.
         static Bitmap Decode(Stream s, Options o)

@@ -18,18 +18,12 @@ namespace Android
     {
         public sealed class Id
         {
-            public const int Content = 16908290, Empty = 16908292, List = 16908298, Home = 16908332, Text1 = 16908308, Text2 = 16908309, Icon = 16908294;
+            public const int Content = 16908290, Home = 16908332, Text1 = 16908308;
         }
 
         public sealed class Layout
         {
-            public const int SimpleListItem1 = 17367043, SimpleListItem2 = 17367044, SimpleSpinnerItem = 17367048,
-                SimpleSpinnerDropDownItem = 17367049, SimpleDropDownItem1Line = 17367050, SimpleListItemActivated1 = 17367062;
-        }
-
-        public sealed class Animation
-        {
-            public const int FadeIn = 17432576, FadeOut = 17432577;
+            public const int SimpleSpinnerItem = 17367048, SimpleSpinnerDropDownItem = 17367049;
         }
     }
 }
@@ -44,11 +38,7 @@ namespace Android.Content.Res
     {
         internal Resources() { }
 
-        public Configuration Configuration { get; } = new Configuration();
-
         public string GetString(int id) => Res.Text(id);
-        public string GetString(int id, params object[] args) => string.Format(Res.Java(Res.Text(id)), args);
-        public string GetText(int id) => Res.Text(id);
 
         public string[] GetStringArray(int id)
         {
@@ -137,9 +127,6 @@ namespace Android.Content.Res
             if (s.Length > 1 && s[0] == '"' && s[s.Length - 1] == '"') s = s.Substring(1, s.Length - 2);
             return Regex.Replace(s, @"\\(.)", m => m.Groups[1].Value == "n" ? "\n" : m.Groups[1].Value == "t" ? "\t" : m.Groups[1].Value);
         }
-
-        // Java's %1$s format to .NET's {0}.
-        internal static string Java(string s) => Regex.Replace(s.Replace("{", "{{").Replace("}", "}}"), @"%(\d+)\$[sd]", m => "{" + (int.Parse(m.Groups[1].Value) - 1) + "}");
 
         internal static string Text(int id)
         {

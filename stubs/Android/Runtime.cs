@@ -243,7 +243,7 @@ namespace Android.Runtime
             a.finishing = true;
             if (wasTop) a.DoPause();
             var next = Top;
-            if (a.resultTarget != null) Deliver(a.resultTarget, a.requestCode, a.resultCode, a.resultData);
+            if (a.resultTarget != null) Deliver(a.resultTarget, a.requestCode, Result.Canceled, null);
             if (wasTop && next != null && !AtHome) next.DoRestart();
             a.DoStop();
             a.DoDestroy();
@@ -255,7 +255,6 @@ namespace Android.Runtime
         {
             switch (target)
             {
-                case Activity act: act.DoActivityResult(requestCode, result, data); break;
                 case FragmentCore f: f.DoActivityResult(requestCode, result, data); break;
             }
         }
@@ -372,20 +371,10 @@ namespace Java.IO
         public File(File dir, string name) : this(dir.Path, name) { }
 
         public string Path { get; }
-        public string Name => System.IO.Path.GetFileName(Path);
         // A relative path resolves against "/", the working folder of an Android app.
         public string AbsolutePath => Path.StartsWith("/") ? Path : "/" + Path;
         public bool Exists() => System.IO.File.Exists(Path) || Directory.Exists(Path);
-        public bool IsDirectory => Directory.Exists(Path);
         public bool Mkdirs() { if (Exists()) return false; Directory.CreateDirectory(Path); return true; }
-        public long Length() => System.IO.File.Exists(Path) ? new FileInfo(Path).Length : 0;
-        public bool Delete()
-        {
-            if (System.IO.File.Exists(Path)) System.IO.File.Delete(Path);
-            else if (Directory.Exists(Path)) Directory.Delete(Path);
-            else return false;
-            return true;
-        }
         public override string ToString() => Path;
     }
 }
@@ -396,8 +385,5 @@ namespace Android.Util
     {
         static int Write(string level, string tag, string msg) { Android.Runtime.Host.Record("log " + level + "/" + tag + ": " + msg); return 0; }
         public static int Debug(string tag, string msg) => Write("D", tag, msg);
-        public static int Info(string tag, string msg) => Write("I", tag, msg);
-        public static int Warn(string tag, string msg) => Write("W", tag, msg);
-        public static int Error(string tag, string msg) => Write("E", tag, msg);
     }
 }

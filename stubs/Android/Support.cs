@@ -10,7 +10,6 @@ using System.Threading.Tasks;
 using Android.App;
 using Android.Content;
 using Android.Content.Res;
-using Android.Graphics.Drawables;
 using Android.Runtime;
 using Android.Support.V4.Widget;
 using Android.Views;
@@ -22,13 +21,11 @@ namespace Android.Support.V4.App
     {
         FragmentManager support;
         public FragmentManager SupportFragmentManager => support ?? (support = Manage(new FragmentManager()));
-        public void SupportInvalidateOptionsMenu() => InvalidateOptionsMenu();
     }
 
     public class Fragment : FragmentCore
     {
         public FragmentActivity Activity => (FragmentActivity)host;
-        public FragmentManager FragmentManager => (FragmentManager)manager;
         public FragmentManager ChildFragmentManager => (FragmentManager)Child(() => new FragmentManager());
         public virtual void OnActivityResult(int requestCode, int resultCode, Intent data) { }
         internal override void DoActivityResult(int requestCode, Result result, Intent data) => OnActivityResult(requestCode, (int)result, data);
@@ -40,7 +37,6 @@ namespace Android.Support.V4.App
         public Fragment FindFragmentById(int id) => (Fragment)ById(id);
         public Fragment FindFragmentByTag(string tag) => (Fragment)ByTag(tag);
         public bool ExecutePendingTransactions() => Exec();
-        public bool PopBackStackImmediate() => PopBackStack();
     }
 
     public class FragmentTransaction : FragmentTransactionCore
@@ -49,8 +45,6 @@ namespace Android.Support.V4.App
         public FragmentTransaction Add(int containerViewId, Fragment fragment, string tag) { DoAdd(containerViewId, fragment, tag, null); return this; }
         public FragmentTransaction Replace(int containerViewId, Fragment fragment) => Replace(containerViewId, fragment, null);
         public FragmentTransaction Replace(int containerViewId, Fragment fragment, string tag) { DoReplace(containerViewId, fragment, tag); return this; }
-        public FragmentTransaction Remove(Fragment fragment) { DoRemove(fragment); return this; }
-        public FragmentTransaction AddToBackStack(string name) { toBackStack = true; return this; }
         internal void AddTo(ViewGroup container, Fragment fragment, string tag) => DoAdd(container.Id, fragment, tag, container);
     }
 
@@ -97,14 +91,12 @@ namespace Android.Support.V4.App
             drawer = drawerLayout;
         }
 
-        public bool DrawerIndicatorEnabled { get; set; } = true;
-
-        public void SyncState() => activity.bar.Indicator = DrawerIndicatorEnabled ? (drawer.IsDrawerOpen(Android.Support.V4.View.GravityCompat.Start) ? "drawer open" : "drawer") : null;
+        public void SyncState() => activity.bar.Indicator = drawer.IsDrawerOpen(Android.Support.V4.View.GravityCompat.Start) ? "drawer open" : "drawer";
         public void OnConfigurationChanged(Configuration newConfig) => SyncState();
 
         public bool OnOptionsItemSelected(IMenuItem item)
         {
-            if (item == null || item.ItemId != Android.Resource.Id.Home || !DrawerIndicatorEnabled) return false;
+            if (item == null || item.ItemId != Android.Resource.Id.Home) return false;
             if (drawer.IsDrawerVisible(Android.Support.V4.View.GravityCompat.Start)) drawer.CloseDrawer(Android.Support.V4.View.GravityCompat.Start);
             else drawer.OpenDrawer(Android.Support.V4.View.GravityCompat.Start);
             return true;
@@ -128,7 +120,6 @@ namespace Android.Support.V4.App
             public Builder SetContentTitle(string title) { this.title = title; return this; }
             public Builder SetContentText(string text) { this.text = text; return this; }
             public Builder SetSmallIcon(int icon) => this;
-            public Builder SetAutoCancel(bool autoCancel) => this;
             public Builder SetProgress(int max, int progress, bool indeterminate) { this.max = max; this.progress = progress; return this; }
             public Notification Build() => new Notification { text = title + " - " + text + (max > 0 ? " (" + progress + "/" + max + ")" : "") };
         }
@@ -144,17 +135,13 @@ namespace Android.Support.V4.View
 
     public abstract class PagerAdapter : Java.Lang.Object
     {
-        internal ViewPager pager;
-
         public abstract int Count { get; }
         public abstract bool IsViewFromObject(Android.Views.View view, Java.Lang.Object obj);
         public virtual Java.Lang.ICharSequence GetPageTitleFormatted(int position) => null;
         public string GetPageTitle(int position) => GetPageTitleFormatted(position)?.ToString();
         public virtual Java.Lang.Object InstantiateItem(ViewGroup container, int position) => null;
-        public virtual void DestroyItem(ViewGroup container, int position, Java.Lang.Object obj) { }
         public virtual void StartUpdate(ViewGroup container) { }
         public virtual void FinishUpdate(ViewGroup container) { }
-        public void NotifyDataSetChanged() => pager?.RequestPopulate();
     }
 
     /// <summary>Shows the current page; pages within the offscreen limit are made ahead.</summary>
@@ -180,22 +167,14 @@ namespace Android.Support.V4.View
                 pages.Clear();
                 current = 0;
                 if (value == null) return;
-                value.pager = this;
                 RequestPopulate();
             }
         }
 
-        public event EventHandler<PageSelectedEventArgs> PageSelected;
-
         public void SetCurrentItem(int item, bool smoothScroll)
         {
             if (adapter == null || adapter.Count == 0) return;
-            item = Math.Max(0, Math.Min(item, adapter.Count - 1));
-            if (item != current)
-            {
-                current = item;
-                PageSelected?.Invoke(this, new PageSelectedEventArgs(item));
-            }
+            current = Math.Max(0, Math.Min(item, adapter.Count - 1));
             RequestPopulate();
         }
 
@@ -225,12 +204,6 @@ namespace Android.Support.V4.View
             if (e.Action == MotionEventActions.Up && Math.Abs(e.GetX() - downX) > 100) SetCurrentItem(current + (e.GetX() < downX ? 1 : -1), true);
             return adapter != null;
         }
-
-        public class PageSelectedEventArgs : EventArgs
-        {
-            public PageSelectedEventArgs(int position) { Position = position; }
-            public int Position { get; }
-        }
     }
 }
 
@@ -255,7 +228,6 @@ namespace Android.Support.V4.Widget
         public void SetDrawerShadow(int resId, int gravity) { }
         public bool IsDrawerOpen(Android.Views.View drawer) => drawer != null && open == drawer;
         public bool IsDrawerOpen(int gravity) => IsDrawerOpen(Drawer(gravity));
-        public bool IsDrawerVisible(Android.Views.View drawer) => IsDrawerOpen(drawer);
         public bool IsDrawerVisible(int gravity) => IsDrawerOpen(gravity);
         public void OpenDrawer(int gravity) => OpenDrawer(Drawer(gravity) ?? throw new Java.Lang.IllegalArgumentException("No drawer view found with gravity " + gravity));
         public void CloseDrawer(int gravity) { var d = Drawer(gravity); if (d != null) CloseDrawer(d); }
@@ -310,20 +282,6 @@ namespace Xamarin.ActionbarSherlockBinding.App
         ActionBar supportBar;
         public ActionBar SupportActionBar => supportBar ?? (supportBar = new ActionBar(bar));
         public Views.MenuInflater SupportMenuInflater { get; } = new Views.MenuInflater();
-        public void SupportInvalidateOptionsMenu() => InvalidateOptionsMenu();
-        public override bool OnCreateOptionsMenu(IMenu menu) => OnCreateOptionsMenu((Views.IMenu)menu);
-        public override bool OnPrepareOptionsMenu(IMenu menu) => OnPrepareOptionsMenu((Views.IMenu)menu);
-        public override bool OnOptionsItemSelected(IMenuItem item) => OnOptionsItemSelected((Views.IMenuItem)item);
-        public virtual bool OnCreateOptionsMenu(Views.IMenu menu) => true;
-        public virtual bool OnPrepareOptionsMenu(Views.IMenu menu) => true;
-        public virtual bool OnOptionsItemSelected(Views.IMenuItem item) => false;
-    }
-
-    public class SherlockFragmentActivity : Android.Support.V4.App.FragmentActivity
-    {
-        ActionBar supportBar;
-        public ActionBar SupportActionBar => supportBar ?? (supportBar = new ActionBar(bar));
-        public Views.MenuInflater SupportMenuInflater { get; } = new Views.MenuInflater();
         public override bool OnCreateOptionsMenu(IMenu menu) => OnCreateOptionsMenu((Views.IMenu)menu);
         public override bool OnPrepareOptionsMenu(IMenu menu) => OnPrepareOptionsMenu((Views.IMenu)menu);
         public override bool OnOptionsItemSelected(IMenuItem item) => OnOptionsItemSelected((Views.IMenuItem)item);
@@ -343,9 +301,7 @@ namespace Xamarin.ActionbarSherlockBinding.App
         public int NavigationMode { get => bar.Mode; set => bar.Mode = value; }
         public int TabCount => bar.Tabs.Count;
         public Tab SelectedTab => bar.Selected?.Sherlock;
-        public int SelectedNavigationIndex => bar.Selected?.Index ?? -1;
 
-        public void SetIcon(int resId) { }
         public void SetDisplayHomeAsUpEnabled(bool showHomeAsUp) => bar.HomeUp = showHomeAsUp;
         public void SetHomeButtonEnabled(bool enabled) => bar.HomeEnabled = enabled;
         public Tab NewTab() => new TabState().Sherlock;
@@ -368,9 +324,7 @@ namespace Xamarin.ActionbarSherlockBinding.App
             internal Tab(TabState state) { this.state = state; }
 
             public int Position => state.Index;
-            public string Text => state.Text;
             public Tab SetText(string text) { state.Text = text; return this; }
-            public Tab SetIcon(int resId) { state.Icon = resId; return this; }
             public Tab SetTabListener(ITabListener l) { listener = l; return this; }
 
             internal void Fire(int kind, Android.Support.V4.App.FragmentTransaction ft)
@@ -388,18 +342,11 @@ namespace Xamarin.ActionbarSherlockBinding.Views
     public interface IMenu
     {
         int Size();
-        IMenuItem GetItem(int index);
-        IMenuItem FindItem(int id);
-        IMenuItem Add(string title);
     }
 
     public interface IMenuItem
     {
         int ItemId { get; }
-        bool IsVisible { get; }
-        IMenuItem SetVisible(bool visible);
-        IMenuItem SetEnabled(bool enabled);
-        IMenuItem SetTitle(string title);
     }
 
     public class MenuInflater : Java.Lang.Object
@@ -424,12 +371,6 @@ namespace DK.Ostebaronen.Droid.ViewPagerIndicator
             pager = view;
         }
 
-        public void SetViewPager(Android.Support.V4.View.ViewPager view, int initialPosition)
-        {
-            SetViewPager(view);
-            CurrentItem = initialPosition;
-        }
-
         public int CurrentItem
         {
             get => pager?.CurrentItem ?? 0;
@@ -440,8 +381,6 @@ namespace DK.Ostebaronen.Droid.ViewPagerIndicator
             }
         }
 
-        public void SetCurrentItem(int item) => CurrentItem = item;
-        public void NotifyDataSetChanged() { }
 
         internal int Count => pager?.Adapter?.Count ?? 0;
 
@@ -455,8 +394,6 @@ namespace UrlImageViewHelper
     {
         // The image view shows the address it was given (nothing is downloaded).
         public static void SetUrlDrawable(this ImageView imageView, string url) => imageView.shows = url == null ? null : "url " + url;
-        public static void SetUrlDrawable(this ImageView imageView, string url, int defaultResource) => imageView.SetUrlDrawable(url);
-        public static void SetUrlDrawable(this ImageView imageView, string url, Drawable defaultDrawable) => imageView.SetUrlDrawable(url);
     }
 }
 
@@ -468,14 +405,9 @@ namespace ZXing.Mobile
 
         public bool UseCustomOverlay { get; set; }
         public Android.Views.View CustomOverlay { get; set; }
-        public string TopText { get; set; }
-        public string BottomText { get; set; }
         public bool IsTorchOn { get; private set; }
 
-        public void Torch(bool on) => IsTorchOn = on;
         public void ToggleTorch() => IsTorchOn = !IsTorchOn;
-        public void AutoFocus() { }
-        public void Cancel() { }
 
         /// <summary>Decodes the picture the device was given with `scan FILE`; none given is a cancelled scan.</summary>
         public Task<ZXing.Result> Scan()
@@ -505,7 +437,6 @@ namespace Android.Hardware
 
         public interface IShutterCallback
         {
-            void OnShutter();
         }
     }
 }

@@ -10,25 +10,22 @@ using Android.Content.Res;
 using Android.Graphics.Drawables;
 using Android.OS;
 using Android.Runtime;
-using Android.Views.Animations;
 
 namespace Android.Views
 {
     public enum ViewStates { Visible = 0, Invisible = 4, Gone = 8 }
 
     [Flags]
-    public enum GravityFlags { NoGravity = 0, CenterHorizontal = 1, Left = 3, Right = 5, CenterVertical = 16, Center = 17, Top = 48, Bottom = 80, Start = 8388611, End = 8388613 }
+    public enum GravityFlags { Right = 5, Start = 8388611 }
 
     [Flags]
-    public enum SoftInput { StateUnspecified = 0, StateHidden = 2, StateAlwaysHidden = 3, AdjustResize = 16, AdjustPan = 32 }
+    public enum SoftInput { AdjustResize = 16, AdjustPan = 32 }
 
     public enum Keycode { Unknown = 0, Home = 3, Back = 4, Enter = 66, Menu = 82 }
 
     public enum KeyEventActions { Down = 0, Up = 1 }
 
     public enum MotionEventActions { Down = 0, Up = 1, Move = 2 }
-
-    public enum ShowAsAction { Never = 0, IfRoom = 1, Always = 2, WithText = 4 }
 
     public class KeyEvent : Java.Lang.Object
     {
@@ -47,8 +44,6 @@ namespace Android.Views
         public long EventTime { get; }
         public float GetX() => x;
         public float GetY() => y;
-        public float RawX => x;
-        public float RawY => y;
     }
 
     public class GestureDetector : Java.Lang.Object
@@ -67,7 +62,6 @@ namespace Android.Views
         MotionEvent down, last;
 
         public GestureDetector(IOnGestureListener listener) { this.listener = listener; }
-        public GestureDetector(Context context, IOnGestureListener listener) : this(listener) { }
 
         public bool OnTouchEvent(MotionEvent e)
         {
@@ -99,14 +93,11 @@ namespace Android.Views
         internal string gravity, kind;
         internal bool focusable;
 
-        public View(Context context) { Context = context; }
+        public View(Context context) { }
 
-        public Context Context { get; }
         public int Id { get; set; } = NoId;
         public virtual ViewStates Visibility { get; set; }
         public bool Enabled { get; set; } = true;
-        public Java.Lang.Object Tag { get; set; }
-        public ViewGroup Parent => parent;
 
         public event EventHandler Click;
         public event EventHandler<KeyEventArgs> KeyPress;
@@ -133,7 +124,6 @@ namespace Android.Views
         }
         internal Activity Owner => Host.Stack.FirstOrDefault(a => a.decor == Root);
         public IBinder WindowToken => Owner?.decor.token;
-        public bool IsFocused => Owner?.focus == this;
 
         public bool RequestFocus()
         {
@@ -144,13 +134,6 @@ namespace Android.Views
         }
 
         public void SetBackgroundDrawable(Drawable d) { }
-        public void SetBackgroundResource(int id) { }
-        public void StartAnimation(Animation a) { }
-        public void ClearAnimation() { }
-        public void Invalidate() { }
-        public void RequestLayout() { }
-        public bool Post(Action a) { Host.Loop.Post(a); return true; }
-        public bool PostDelayed(Action a, long delay) { Host.Loop.Post(a, delay); return true; }
 
         internal bool DispatchKey(KeyEvent e)
         {
@@ -192,8 +175,6 @@ namespace Android.Views
 
         public ViewGroup(Context context) : base(context) { }
 
-        public int ChildCount => children.Count;
-        public View GetChildAt(int index) => index >= 0 && index < children.Count ? children[index] : null;
         public void AddView(View child) => AddView(child, -1);
 
         public virtual void AddView(View child, int index)
@@ -238,23 +219,12 @@ namespace Android.Views
     {
         int Size();
         IMenuItem GetItem(int index);
-        IMenuItem FindItem(int id);
-        IMenuItem Add(string title);
-        IMenuItem Add(int groupId, int itemId, int order, string title);
-        void RemoveItem(int id);
-        void Clear();
     }
 
     public interface IMenuItem
     {
         int ItemId { get; }
-        bool IsVisible { get; }
-        bool IsEnabled { get; }
         IMenuItem SetVisible(bool visible);
-        IMenuItem SetEnabled(bool enabled);
-        IMenuItem SetTitle(string title);
-        IMenuItem SetIcon(int iconRes);
-        void SetShowAsAction(ShowAsAction actionEnum);
     }
 
     public class MenuInflater : Java.Lang.Object
@@ -277,15 +247,6 @@ namespace Android.Views
 
         public int Size() => Items.Count;
         public IMenuItem GetItem(int index) => Items[index];
-        public IMenuItem FindItem(int id) => Items.FirstOrDefault(i => i.ItemId == id);
-        public IMenuItem Add(string title) => AddItem(0, title);
-        public IMenuItem Add(int groupId, int itemId, int order, string title) => AddItem(itemId, title);
-        public void RemoveItem(int id) => Items.RemoveAll(i => i.ItemId == id);
-        public void Clear() => Items.Clear();
-
-        Xamarin.ActionbarSherlockBinding.Views.IMenuItem Xamarin.ActionbarSherlockBinding.Views.IMenu.GetItem(int index) => Items[index];
-        Xamarin.ActionbarSherlockBinding.Views.IMenuItem Xamarin.ActionbarSherlockBinding.Views.IMenu.FindItem(int id) => Items.FirstOrDefault(i => i.ItemId == id);
-        Xamarin.ActionbarSherlockBinding.Views.IMenuItem Xamarin.ActionbarSherlockBinding.Views.IMenu.Add(string title) => AddItem(0, title);
 
         internal string Line() => string.Join(", ", Items.Where(i => i.visible).Select(i => (Res.Name(i.ItemId) ?? i.ItemId.ToString()) + " \"" + i.title + "\"" + (i.enabled ? "" : " (disabled)")));
     }
@@ -298,17 +259,7 @@ namespace Android.Views
         internal MenuItemImpl(int id, string title) { ItemId = id; this.title = title; }
 
         public int ItemId { get; }
-        public bool IsVisible => visible;
-        public bool IsEnabled => enabled;
         public IMenuItem SetVisible(bool v) { visible = v; return this; }
-        public IMenuItem SetEnabled(bool e) { enabled = e; return this; }
-        public IMenuItem SetTitle(string t) { title = t; return this; }
-        public IMenuItem SetIcon(int iconRes) => this;
-        public void SetShowAsAction(ShowAsAction a) { }
-
-        Xamarin.ActionbarSherlockBinding.Views.IMenuItem Xamarin.ActionbarSherlockBinding.Views.IMenuItem.SetVisible(bool v) { visible = v; return this; }
-        Xamarin.ActionbarSherlockBinding.Views.IMenuItem Xamarin.ActionbarSherlockBinding.Views.IMenuItem.SetEnabled(bool e) { enabled = e; return this; }
-        Xamarin.ActionbarSherlockBinding.Views.IMenuItem Xamarin.ActionbarSherlockBinding.Views.IMenuItem.SetTitle(string t) { title = t; return this; }
     }
 }
 
@@ -317,11 +268,6 @@ namespace Android.Views.Animations
     public class Animation : Java.Lang.Object
     {
     }
-
-    public static class AnimationUtils
-    {
-        public static Animation LoadAnimation(Context context, int id) => new Animation();
-    }
 }
 
 namespace Android.Views.InputMethods
@@ -329,10 +275,7 @@ namespace Android.Views.InputMethods
     public enum ImeAction { Unspecified = 0, None = 1, Go = 2, Search = 3, Send = 4, Next = 5, Done = 6 }
 
     [Flags]
-    public enum HideSoftInputFlags { None = 0, ImplicitOnly = 1, NotAlways = 2 }
-
-    [Flags]
-    public enum ShowFlags { Implicit = 1, Forced = 2 }
+    public enum HideSoftInputFlags { NotAlways = 2 }
 
     public class InputMethodManager : Java.Lang.Object
     {
@@ -344,7 +287,5 @@ namespace Android.Views.InputMethods
             Host.Record("keyboard hidden");
             return true;
         }
-
-        public bool ShowSoftInput(View view, ShowFlags flags) { Host.Record("keyboard shown"); return true; }
     }
 }

@@ -10,7 +10,6 @@ using System.Xml;
 using Android.Content;
 using Android.Content.Res;
 using Android.Graphics;
-using Android.Graphics.Drawables;
 using Android.Runtime;
 using Android.Text;
 using Android.Views;
@@ -19,7 +18,7 @@ using Android.Views.InputMethods;
 namespace Android.Text
 {
     [Flags]
-    public enum InputTypes { Null = 0, ClassText = 1, ClassNumber = 2, ClassPhone = 3, TextVariationEmailAddress = 32, TextVariationPassword = 128, TextFlagCapCharacters = 4096 }
+    public enum InputTypes { ClassText = 1, ClassNumber = 2, TextVariationPassword = 128, TextFlagCapCharacters = 4096 }
 }
 
 namespace Android.Widget
@@ -45,14 +44,13 @@ namespace Android.Widget
         public virtual string Text { get => text; set => text = value ?? ""; }
         public string Hint { get; set; }
         public InputTypes InputType { get; set; }
-        public void SetText(int resId) => Text = Context.Resources.GetString(resId);
         public void SetRawInputType(InputTypes type) { }
 
         public event EventHandler<EditorActionEventArgs> EditorAction;
 
         internal bool DoEditorAction(ImeAction action)
         {
-            var args = new EditorActionEventArgs(true, action, null);
+            var args = new EditorActionEventArgs(true, action);
             if (EditorAction == null) return false;
             EditorAction(this, args);
             return args.Handled;
@@ -76,10 +74,9 @@ namespace Android.Widget
 
         public class EditorActionEventArgs : EventArgs
         {
-            public EditorActionEventArgs(bool handled, ImeAction actionId, KeyEvent e) { Handled = handled; ActionId = actionId; Event = e; }
+            public EditorActionEventArgs(bool handled, ImeAction actionId) { Handled = handled; ActionId = actionId; }
             public bool Handled { get; set; }
             public ImeAction ActionId { get; }
-            public KeyEvent Event { get; }
         }
     }
 
@@ -114,11 +111,6 @@ namespace Android.Widget
         internal override string Line() => Kind + Ref + " \"" + Text + "\"" + (Checked ? " [on]" : " [off]");
     }
 
-    public class CheckBox : CompoundButton
-    {
-        public CheckBox(Context context) : base(context) { }
-    }
-
     public class ToggleButton : CompoundButton
     {
         public ToggleButton(Context context) : base(context) { }
@@ -142,23 +134,13 @@ namespace Android.Widget
 
         public void SetImageResource(int resId) => shows = "@drawable/" + Res.Name(resId);
         public void SetImageBitmap(Bitmap bm) => shows = bm == null ? null : "bitmap " + bm.Width + "x" + bm.Height;
-        public void SetImageDrawable(Drawable drawable) => shows = drawable?.ToString();
-        public void SetImageURI(Android.Net.Uri uri) => shows = uri?.ToString();
 
         internal override string Line() => shows == null && Id == NoId ? null : Kind + Ref + (shows != null ? " " + shows : "");
-    }
-
-    public class ImageButton : ImageView
-    {
-        public ImageButton(Context context) : base(context) { }
     }
 
     public class ProgressBar : View
     {
         public ProgressBar(Context context) : base(context) { }
-        public int Progress { get; set; }
-        public int Max { get; set; } = 100;
-        public bool Indeterminate { get; set; }
         internal override string Line() => Kind + Ref;
     }
 
@@ -196,7 +178,6 @@ namespace Android.Widget
 
     public interface ISpinnerAdapter : IAdapter
     {
-        View GetDropDownView(int position, View convertView, ViewGroup parent);
     }
 
     public abstract class BaseAdapter : Java.Lang.Object, IListAdapter, ISpinnerAdapter
@@ -205,11 +186,6 @@ namespace Android.Widget
         public abstract Java.Lang.Object GetItem(int position);
         public abstract long GetItemId(int position);
         public abstract View GetView(int position, View convertView, ViewGroup parent);
-        public virtual View GetDropDownView(int position, View convertView, ViewGroup parent) => GetView(position, convertView, parent);
-        public virtual bool HasStableIds => false;
-        public virtual bool IsEnabled(int position) => true;
-        public void NotifyDataSetChanged() { }
-        public void NotifyDataSetInvalidated() { }
     }
 
     public abstract class BaseAdapter<T> : BaseAdapter
@@ -221,35 +197,28 @@ namespace Android.Widget
     public class ArrayAdapter : BaseAdapter
     {
         internal readonly Context context;
-        internal readonly int resource, textId;
-        internal int dropDown;
+        internal readonly int resource;
         internal readonly IList items;
 
-        public ArrayAdapter(Context context, int resource) : this(context, resource, 0, new List<object>()) { }
-
-        internal ArrayAdapter(Context context, int resource, int textId, IList items)
+        internal ArrayAdapter(Context context, int resource, IList items)
         {
             this.context = context;
             this.resource = resource;
-            this.textId = textId;
             this.items = items;
         }
 
         public static ArrayAdapter CreateFromResource(Context context, int textArrayResId, int textViewResId) =>
-            new ArrayAdapter(context, textViewResId, 0, context.Resources.GetStringArray(textArrayResId));
+            new ArrayAdapter(context, textViewResId, context.Resources.GetStringArray(textArrayResId));
 
         public override int Count => items.Count;
         public override Java.Lang.Object GetItem(int position) => new Java.Lang.Wrapper(items[position]);
         public override long GetItemId(int position) => position;
-        public void SetDropDownViewResource(int resource) => dropDown = resource;
-        public void Clear() => items.Clear();
-        public override View GetView(int position, View convertView, ViewGroup parent) => Row(resource, position, convertView);
-        public override View GetDropDownView(int position, View convertView, ViewGroup parent) => Row(dropDown != 0 ? dropDown : resource, position, convertView);
+        public void SetDropDownViewResource(int resource) { }
 
-        View Row(int res, int position, View convertView)
+        public override View GetView(int position, View convertView, ViewGroup parent)
         {
-            var v = convertView ?? Res.Inflate(context, res);
-            var tv = textId != 0 ? v.FindViewById<TextView>(textId) : v as TextView;
+            var v = convertView ?? Res.Inflate(context, resource);
+            var tv = v as TextView;
             if (tv == null) throw new Java.Lang.IllegalStateException("ArrayAdapter requires the resource ID to be a TextView");
             tv.Text = items[position]?.ToString();
             return v;
@@ -258,14 +227,7 @@ namespace Android.Widget
 
     public class ArrayAdapter<T> : ArrayAdapter
     {
-        public ArrayAdapter(Context context, int textViewResourceId) : base(context, textViewResourceId, 0, new List<T>()) { }
-        public ArrayAdapter(Context context, int resource, IList<T> objects) : base(context, resource, 0, objects as IList ?? objects.ToList()) { }
-        public ArrayAdapter(Context context, int resource, T[] objects) : base(context, resource, 0, objects) { }
-        public ArrayAdapter(Context context, int resource, int textViewResourceId, IList<T> objects) : base(context, resource, textViewResourceId, objects as IList ?? objects.ToList()) { }
-        public ArrayAdapter(Context context, int resource, int textViewResourceId, T[] objects) : base(context, resource, textViewResourceId, objects) { }
-
-        public new T GetItem(int position) => (T)items[position];
-        public void Add(T item) => items.Add(item);
+        public ArrayAdapter(Context context, int resource, IList<T> objects) : base(context, resource, objects as IList ?? objects.ToList()) { }
     }
 
     public abstract class AdapterView : ViewGroup
@@ -279,9 +241,7 @@ namespace Android.Widget
         public event EventHandler<ItemSelectedEventArgs> ItemSelected;
 
         public int Count => adapter?.Count ?? 0;
-        public int SelectedItemPosition => selected;
         public Java.Lang.Object SelectedItem => selected >= 0 && selected < Count ? adapter.GetItem(selected) : null;
-        public Java.Lang.Object GetItemAtPosition(int position) => adapter.GetItem(position);
 
         internal void Attach(IAdapter a)
         {
@@ -333,7 +293,6 @@ namespace Android.Widget
 
         public IListAdapter Adapter { get => (IListAdapter)adapter; set => Attach(value); }
         public ChoiceMode ChoiceMode { get; set; }
-        public int CheckedItemPosition => ChoiceMode == ChoiceMode.Single && checkedRows.Count > 0 ? checkedRows.First() : -1;
         public bool IsItemChecked(int position) => checkedRows.Contains(position);
 
         public void SetItemChecked(int position, bool value)
@@ -357,7 +316,6 @@ namespace Android.Widget
     {
         public GridView(Context context) : base(context) { }
         public IListAdapter Adapter { get => (IListAdapter)adapter; set => Attach(value); }
-        public int NumColumns { get; set; }
     }
 
     public class Spinner : AdapterView
@@ -374,32 +332,20 @@ namespace Android.Webkit
     public class WebSettings : Java.Lang.Object
     {
         internal WebSettings() { }
-        public bool JavaScriptEnabled { get; set; }
         public bool UseWideViewPort { get; set; }
-        public bool LoadWithOverviewMode { get; set; }
-        public bool BuiltInZoomControls { get; set; }
-        public string DefaultTextEncodingName { get; set; }
-    }
-
-    public class WebViewClient : Java.Lang.Object
-    {
     }
 
     public class WebView : View
     {
-        string html, url;
+        string html;
 
         public WebView(Context context) : base(context) { }
 
         public WebSettings Settings { get; } = new WebSettings();
-        public void LoadData(string data, string mimeType, string encoding) { html = data; url = null; }
-        public void LoadDataWithBaseURL(string baseUrl, string data, string mimeType, string encoding, string historyUrl) { html = data; url = null; }
-        public void LoadUrl(string url) { this.url = url; html = null; }
-        public void SetWebViewClient(WebViewClient client) { }
+        public void LoadDataWithBaseURL(string baseUrl, string data, string mimeType, string encoding, string historyUrl) => html = data;
 
         internal override string Line()
         {
-            if (url != null) return Kind + Ref + " url " + url;
             var t = Regex.Replace(html ?? "", @"<(style|script)\b.*?</\1>", "", RegexOptions.Singleline | RegexOptions.IgnoreCase);
             t = WebUtility.HtmlDecode(Regex.Replace(t, "<[^>]*>", " "));
             return Kind + Ref + " \"" + Regex.Replace(t, @"\s+", " ").Trim() + "\"";

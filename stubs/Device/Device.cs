@@ -216,15 +216,12 @@ namespace AndroidDevice
             {
                 sb.AppendLine("activity: " + a.GetType().Name);
                 var bar = a.bar;
-                if (bar.Showing)
-                {
-                    sb.Append("actionbar: \"" + (bar.Title ?? a.Title) + "\"");
-                    if (bar.Subtitle != null) sb.Append(" / \"" + bar.Subtitle + "\"");
-                    sb.AppendLine(bar.Indicator != null ? " [" + bar.Indicator + "]" : bar.HomeUp ? " [up]" : "");
-                    if (bar.Mode == (int)ActionBarNavigationMode.Tabs && bar.Tabs.Count > 0) sb.AppendLine("tabs: " + string.Join(" | ", bar.Tabs.Select(x => x.Line())));
-                    var menu = a.menu?.Line();
-                    if (!string.IsNullOrEmpty(menu)) sb.AppendLine("menu: " + menu);
-                }
+                sb.Append("actionbar: \"" + (bar.Title ?? a.Title) + "\"");
+                if (bar.Subtitle != null) sb.Append(" / \"" + bar.Subtitle + "\"");
+                sb.AppendLine(bar.Indicator != null ? " [" + bar.Indicator + "]" : bar.HomeUp ? " [up]" : "");
+                if (bar.Mode == (int)ActionBarNavigationMode.Tabs && bar.Tabs.Count > 0) sb.AppendLine("tabs: " + string.Join(" | ", bar.Tabs.Select(x => x.Line())));
+                var menu = a.menu?.Line();
+                if (!string.IsNullOrEmpty(menu)) sb.AppendLine("menu: " + menu);
                 foreach (var c in a.decor.Shown().ToList()) Draw(c, 0, sb);
                 var dialog = Host.Dialogs.LastOrDefault();
                 if (dialog != null) sb.AppendLine(dialog.Line());
