@@ -1,5 +1,7 @@
 using Android.App;
+using Android.Content;
 using Android.OS;
+using Android.Preferences;
 using Android.Support.V4.App;
 using Android.Views;
 
@@ -31,6 +33,21 @@ namespace CydaTec
             if (item.ItemId == Android.Resource.Id.Home)
             {
                 Finish();
+                return true;
+            }
+            if (item.ItemId == Resource.Id.action_about)
+            {
+                StartActivity(typeof(AboutActivity));
+                return true;
+            }
+            if (item.ItemId == Resource.Id.action_logout)
+            {
+                ISharedPreferencesEditor editor = PreferenceManager.GetDefaultSharedPreferences(this).Edit();
+                editor.PutString("UserSessionKey", "");
+                editor.PutString("Country", "");
+                editor.PutString("CountryCode", "");
+                editor.Apply();
+                StartActivity(typeof(LoginActivity));
                 return true;
             }
             return base.OnOptionsItemSelected(item);

@@ -40,6 +40,7 @@ namespace CydaTec
 		private Android.Views.GestureDetector _gestureDetector;  
 		private int verticalMinDistance = 20;
 		private int minVelocity;	
+		private bool china;
 		
 		protected override void OnCreate(Bundle bundle)
 		{
@@ -56,8 +57,10 @@ namespace CydaTec
 
 			ISharedPreferences sharedPrefs = PreferenceManager.GetDefaultSharedPreferences (this);
 			String UserSessionKey = sharedPrefs.GetString ("UserSessionKey", null);
+			// The country saved at sign-in picks the catalogue, as CourseContentActivity does.
+			china = sharedPrefs.GetString ("Country", null).ToLower().Equals("china");
 			
-			string typeOfCourse = Data.getCourseType(UserSessionKey);
+			string typeOfCourse = china ? Data.getCourseTypeAcc(UserSessionKey) : Data.getCourseType(UserSessionKey);
 			
 			
 			// On malformed JSON the exception is swallowed and CourseTypeList stays null, so no
@@ -105,9 +108,9 @@ namespace CydaTec
 			// Position 0 fetches every course; any other position maps back to
 			// CourseTypeList[position-1] because of the leading "all" tab.
 			if (tab.Position.Equals (0)) {
-				jsonCourse = Data.getCourse (UserSessionKey);
+				jsonCourse = china ? Data.getCourseAcc (UserSessionKey) : Data.getCourse (UserSessionKey);
 			} else {
-				jsonCourse = Data.getCourse (UserSessionKey, CourseTypeList[tab.Position-1].id);
+				jsonCourse = china ? Data.getCourseAcc (UserSessionKey, CourseTypeList[tab.Position-1].id) : Data.getCourse (UserSessionKey, CourseTypeList[tab.Position-1].id);
 			}
 			
 			

@@ -623,6 +623,9 @@ public class ProductListActivity :SherlockActivity
         case 16908332:
             Finish();
             return true;
+        case Resource.Id.menu_info:
+            base.StartActivity (typeof(AboutActivity));
+            return true;
         case Resource.Id.menu_home: 
             Intent intent = new Intent (Intent.ActionMain);
             intent.AddCategory (Intent.CategoryHome);

@@ -283,7 +283,7 @@ namespace CydaTec
                 try
                 {
                     string url = "http://api.example/CydaTecWebApi/api/Support/?sessionKey={0}&typeGuid={1}&subject={2}&content={3}";
-                    url = string.Format(url, sessionKey, typeGuid, subject, content);
+                    url = string.Format(url, sessionKey, typeGuid, HttpUtility.UrlEncode(subject), HttpUtility.UrlEncode(content));
 
                     System.Net.WebRequest wReq = System.Net.WebRequest.Create(url);
                     Stream s = wReq.GetResponse().GetResponseStream();

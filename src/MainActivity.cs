@@ -1,6 +1,7 @@
 using Android.App;
 using Android.OS;
 using Android.Support.V4.App;
+using Android.Views;
 
 using CydaTec.Fragments;
 
@@ -21,6 +22,16 @@ namespace CydaTec
             {
                 SupportFragmentManager.BeginTransaction().Replace(Resource.Id.content_frame, new LoginFragment()).Commit();
             }
+        }
+
+        public override bool OnOptionsItemSelected(IMenuItem item)
+        {
+            if (item.ItemId == Resource.Id.action_about)
+            {
+                StartActivity(typeof(AboutActivity));
+                return true;
+            }
+            return base.OnOptionsItemSelected(item);
         }
     }
 }

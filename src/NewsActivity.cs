@@ -9,6 +9,7 @@ namespace CydaTec
     using Android.Views;
     using Android.Preferences;
     using Newtonsoft.Json;
+    using Mono.Data.Sqlite;
     using Xamarin.ActionbarSherlockBinding.App;
 
     [Activity(Label = "最新消息", Icon = "@drawable/icon", Theme = "@style/Theme.Cydatec")]	
@@ -37,6 +38,22 @@ namespace CydaTec
                 foreach(NewsItem item in datas)
                 {
                     GuidList.Add(item.guid);
+                }
+
+                // Keeps the list's guid, title and date in table News, as NewsFragment does, so
+                // NewsContentActivity can show them after a swipe.
+                using (SqliteConnection con = new SqliteConnection(string.Format("Data Source={0};Version=3;", GetFileStreamPath("") + "/CydaTec.db")))
+                {
+                    con.Open();
+                    new SqliteCommand("CREATE TABLE IF NOT EXISTS News (GUID ntext PRIMARY KEY, TITLE ntext, DATE ntext, CONTENT ntext)", con).ExecuteNonQuery();
+                    foreach (NewsItem data in datas)
+                    {
+                        SqliteCommand commandInsert = new SqliteCommand("INSERT INTO News (\"GUID\",\"TITLE\",\"DATE\") SELECT @guid, @title, @date WHERE NOT EXISTS(SELECT 1 FROM News WHERE GUID = @guid);", con);
+                        commandInsert.Parameters.AddWithValue("@guid", data.guid.Trim());
+                        commandInsert.Parameters.AddWithValue("@title", data.title.Trim());
+                        commandInsert.Parameters.AddWithValue("@date", data.date);
+                        commandInsert.ExecuteNonQuery();
+                    }
                 }
             }
             catch(Exception ex)

@@ -45,6 +45,19 @@ namespace CydaTec.Tests
         }
 
         [Fact]
+        public void CourseActivity_China_AccCatalogue_OpensCourse()
+        {
+            var device = App.SignedIn("cnuser", "cn1234", 1);
+            device.Do("launch LogonActivity");
+            var screen = device.Do("tap Course");
+            Assert.Contains("tabs: 全部 * | 产品培训 | 销售技巧", screen);
+            Assert.Contains("ListView #ListView_Course (2 rows)", screen);
+            Assert.Contains("(1 rows)", device.Do("swipe left"));
+
+            Assert.Contains("#CourseContent_Title \"X13 产品介绍\"", device.Do("item ListView_Course 0"));
+        }
+
+        [Fact]
         public void CourseFragment_AllOrOneType_OpensCourse()
         {
             var device = App.SignedIn("twuser", "tw1234", 0);

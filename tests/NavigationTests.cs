@@ -78,6 +78,21 @@ namespace CydaTec.Tests
         }
 
         [Fact]
+        public void AGPActivity_About_Logout_ClearsSessionShowsLoginActivity()
+        {
+            var device = App.SignedIn("myuser", "my1234", 2);
+            device.Do("launch LogonActivity");
+            device.Do("tap AGP");
+            Assert.Contains("activity: AboutActivity", device.Do("menu action_about"));
+            device.Do("back");
+
+            device.Do("menu action_logout");
+            Assert.Equal("LoginActivity", device.CurrentActivity.GetType().Name);
+            Assert.Equal("", T1.Pref(device, "UserSessionKey"));
+            Assert.Equal("", T1.Pref(device, "CountryCode"));
+        }
+
+        [Fact]
         public void NoNetwork_DrawerRow_ToastsClearsSessionShowsSignIn()
         {
             var device = App.SignedIn("twuser", "tw1234", 0);

@@ -60,13 +60,15 @@ namespace CydaTec.Tests
             device.Do("launch LogonActivity");
             var screen = device.Do("tap News");
             Assert.Contains("ListView #listViewNews (3 rows)", screen);
-            Assert.False(File.Exists(Db(device)));
 
             screen = device.Do("item listViewNews 0");
             Assert.Contains("#NewsContent_Title \"X13 新機上市\"", screen);
             Assert.Contains("#NewsContent_Date \"2026/03/02\"", screen);
             Assert.Contains("全新輕薄筆電 X13", screen);
-            Assert.Contains("WebView #news_webview \"春季教育訓練開課", device.Do("swipe left"));
+            screen = device.Do("swipe left");
+            Assert.Contains("WebView #news_webview \"春季教育訓練開課", screen);
+            Assert.Contains("#NewsContent_Title \"春季教育訓練開課\"", screen);
+            Assert.Contains("#NewsContent_Date \"2026/02/16\"", screen);
             Assert.DoesNotContain(device.Log, l => l.Contains("crash"));
         }
 

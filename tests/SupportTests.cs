@@ -22,17 +22,17 @@ namespace CydaTec.Tests
         [Fact]
         public void SupportFragment_Send_OpensSentScreen_ServerHoldsIt()
         {
-            var device = Form("送修進度", "G15 何時修好?");
+            var device = Form("#12 送修 & 進度", "G15 & X13 何時修好?");
             var screen = device.Do("dialog positive");
-            var sent = ServerFixture.Api.SupportRequests.Where(r => r.Subject == "送修進度").ToList();
-            ServerFixture.Api.SupportRequests.RemoveAll(r => r.Subject == "送修進度");
+            var sent = ServerFixture.Api.SupportRequests.Where(r => r.Subject == "#12 送修 & 進度").ToList();
+            ServerFixture.Api.SupportRequests.RemoveAll(r => r.Subject == "#12 送修 & 進度");
             Assert.Contains("activity: SupportSendActivity", screen);
-            Assert.Contains("#textViewSupportSubject \"送修進度\"", screen);
-            Assert.Contains("#textViewSupportContent \"G15 何時修好?\"", screen);
+            Assert.Contains("#textViewSupportSubject \"#12 送修 & 進度\"", screen);
+            Assert.Contains("#textViewSupportContent \"G15 & X13 何時修好?\"", screen);
             Assert.Single(sent);
             Assert.Equal("twuser", sent[0].Account);
             Assert.Equal(Repair, sent[0].TypeGuid);
-            Assert.Equal("G15 何時修好?", sent[0].Content);
+            Assert.Equal("G15 & X13 何時修好?", sent[0].Content);
         }
 
         [Fact]

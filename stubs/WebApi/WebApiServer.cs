@@ -106,13 +106,13 @@ namespace WebApi
         public string Answer(string target, ref int status, ref string type)
         {
             int q = target.IndexOf('?');
-            // Data.cs sends its values raw (Uri escapes them), a '+' then is a plus; only the password is UrlEncoded.
+            // Data.cs sends its values raw (Uri escapes them), a '+' then is a plus; only the password, subject and content are UrlEncoded.
             var args = new NameValueCollection();
             foreach (var pair in (q < 0 ? "" : target.Substring(q + 1)).Split('&'))
             {
                 int e = pair.IndexOf('=');
                 string key = Uri.UnescapeDataString(e < 0 ? pair : pair.Substring(0, e)), value = e < 0 ? "" : pair.Substring(e + 1);
-                args[key] = key == "password" ? HttpUtility.UrlDecode(value, Encoding.UTF8) : Uri.UnescapeDataString(value);
+                args[key] = key == "password" || key == "subject" || key == "content" ? HttpUtility.UrlDecode(value, Encoding.UTF8) : Uri.UnescapeDataString(value);
             }
             var m = Regex.Match(q < 0 ? target : target.Substring(0, q), "/CydaTecWebApi/api/([^/]+)", RegexOptions.IgnoreCase);
             string name = m.Success ? m.Groups[1].Value.ToLowerInvariant() : "";
