@@ -58,7 +58,7 @@ namespace CydaTec
 			ISharedPreferences sharedPrefs = PreferenceManager.GetDefaultSharedPreferences (this);
 			String UserSessionKey = sharedPrefs.GetString ("UserSessionKey", null);
 			// The country saved at sign-in picks the catalogue, as CourseContentActivity does.
-			china = sharedPrefs.GetString ("Country", null).ToLower().Equals("china");
+			china = sharedPrefs.GetString ("Country", "").ToLower().Equals("china");
 			
 			string typeOfCourse = china ? Data.getCourseTypeAcc(UserSessionKey) : Data.getCourseType(UserSessionKey);
 			
@@ -114,12 +114,13 @@ namespace CydaTec
 			}
 			
 			
-			// If parsing fails, CourseList keeps its previous value (or null on the first load),
-			// so an older list can be shown under the new tab.
+			// An empty or unreadable answer gives an empty list, so no older list is shown under
+			// the new tab.
 			try {
-				CourseList = JsonConvert.DeserializeObject<List<CourseItem>> (jsonCourse);
+				CourseList = JsonConvert.DeserializeObject<List<CourseItem>> (jsonCourse) ?? new List<CourseItem> ();
 			} catch (Exception e) {
 				var someVaribale = e.Message;
+				CourseList = new List<CourseItem> ();
 			}
 			
 			listView = FindViewById<ListView> (Resource.Id.ListView_Course);
@@ -187,6 +188,8 @@ namespace CydaTec
 		public bool OnFling (MotionEvent e1, MotionEvent e2, float velocityX, float velocityY)
 		{	
 			# region gesture using MotionEvent
+			// Without tabs (no course types were read) there is nothing to switch to.
+			if (SupportActionBar.SelectedTab == null) return true;
 			int position = SupportActionBar.SelectedTab.Position;
 			int count = SupportActionBar.TabCount;
 			// minVelocity is never assigned, so it stays 0 and any nonzero horizontal speed

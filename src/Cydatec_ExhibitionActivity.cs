@@ -46,7 +46,7 @@ public class CourseContentActivity :SherlockActivity
 
         ISharedPreferences preference = PreferenceManager.GetDefaultSharedPreferences(this);
         string UserSessionKey = preference.GetString ("UserSessionKey", null);
-        string Country = preference.GetString ("Country", null);
+        string Country = preference.GetString ("Country", "");
         string Id = this.Intent.GetStringExtra ("Id") ?? "Data not available";
 
         string item=string.Empty;
@@ -59,11 +59,15 @@ public class CourseContentActivity :SherlockActivity
         }
 
         try{
-            // If parsing fails the exception is swallowed and datas stays null for every line that
-            // follows.
             datas = JsonConvert.DeserializeObject <CourseItem>(item);
         }catch(Exception e){
             string exception = e.Message;
+        }
+        // An error answer, an unreadable one or none leaves no course to show.
+        if (datas == null) {
+            Toast.MakeText (this, "資料未下載，請檢查網路連線", ToastLength.Long).Show ();
+            Finish ();
+            return;
         }
             
 
@@ -373,6 +377,7 @@ public class NewsContentActivity :SherlockActivity, GestureDetector.IOnGestureLi
         // Cached content with any text is returned as stored, without the sizing style that the
         // server path appends.
         if (newsItem.content != "" && newsItem.content !=null) {
+            conn.Close ();
             return newsItem;
         }
 
@@ -383,9 +388,8 @@ public class NewsContentActivity :SherlockActivity, GestureDetector.IOnGestureLi
         string[] datas = Data.newsContent(UserSessionKey,guid);
         if (datas [0].Equals ("0")) {
             level = datas [2];
-            // Single quotes are backslash-escaped, and the appended style keeps text blocks and
-            // images within the view width.
-            newsItem.content = level.Replace ("'", "\\'") + @"<style> div, p, span {max-width: 100%; width:auto; height: auto;} img {max-width: 100%; max-height: 100%; width:auto; height: auto;}</style>";
+            // The appended style keeps text blocks and images within the view width.
+            newsItem.content = level + @"<style> div, p, span {max-width: 100%; width:auto; height: auto;} img {max-width: 100%; max-height: 100%; width:auto; height: auto;}</style>";
         }
         return newsItem;
     }
@@ -547,6 +551,7 @@ public class ProductListActivity :SherlockActivity
 {
     private List<ProductListItem> ProductListList;
     private GridView gridView;
+    private EventHandler loginClick;
 
     protected override void OnCreate(Bundle bundle)
     {
@@ -650,7 +655,9 @@ public class ProductListActivity :SherlockActivity
             var vb=(Vibrator)GetSystemService("vibrator");
             var progressBarLoading=FindViewById<ProgressBar>(Resource.Id.progressBarProductList);
 
-            button.Click+=delegate{
+            // The handler of an earlier choice of this item is removed first, so a tap logs in once.
+            button.Click -= loginClick;
+            loginClick = delegate{
                 vb.Vibrate(100);
 
                 progressBarLoading.Visibility=ViewStates.Visible;
@@ -699,6 +706,7 @@ public class ProductListActivity :SherlockActivity
                         });
                     });
             };
+            button.Click += loginClick;
             return true;
         }
         return base.OnOptionsItemSelected(item);

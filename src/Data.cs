@@ -84,7 +84,7 @@ namespace CydaTec
                     formatResult = formatResult.Replace("\\","");
                     int tagStart = formatResult.IndexOf('{');
                     int tagEnd = formatResult.LastIndexOf('}');
-                    formatResult = "[" + (formatResult.Substring(tagStart, tagEnd)) + "]";
+                    formatResult = "[" + (formatResult.Substring(tagStart, tagEnd - tagStart + 1)) + "]";
                 }
                 catch (Exception ex)
                 {
@@ -112,7 +112,7 @@ namespace CydaTec
                     formatResult = formatResult.Replace("\\", "");
                     int tagStart = formatResult.IndexOf('{');
                     int tagEnd = formatResult.LastIndexOf('}');
-                    formatResult = "[" + (formatResult.Substring(tagStart, tagEnd)) + "]";
+                    formatResult = "[" + (formatResult.Substring(tagStart, tagEnd - tagStart + 1)) + "]";
                 }
                 catch (Exception ex)
                 {
@@ -183,7 +183,7 @@ namespace CydaTec
                     formatResult = formatResult.Replace("\\", "");
                     int tagStart = formatResult.IndexOf('[');
                     int tagEnd = formatResult.LastIndexOf(']');
-                    formatResult = formatResult.Substring(tagStart, tagEnd);
+                    formatResult = formatResult.Substring(tagStart, tagEnd - tagStart + 1);
                 }
                 catch (Exception ex)
                 {
@@ -214,7 +214,7 @@ namespace CydaTec
 
                     int tagStart = formatResult.IndexOf('[');
                     int tagEnd = formatResult.LastIndexOf(']');
-                    formatResult = formatResult.Substring(tagStart, tagEnd);
+                    formatResult = formatResult.Substring(tagStart, tagEnd - tagStart + 1);
                 }
                 catch (Exception ex)
                 {
@@ -347,7 +347,7 @@ namespace CydaTec
 
                     int tagStart = formatResult.IndexOf('[');
                     int tagEnd = formatResult.LastIndexOf(']');
-                    formatResult = formatResult.Substring(tagStart, tagEnd);
+                    formatResult = formatResult.Substring(tagStart, tagEnd - tagStart + 1);
                 }
                 catch (Exception ex)
                 {
@@ -376,7 +376,7 @@ namespace CydaTec
 
                     int tagStart = formatResult.IndexOf('[');
                     int tagEnd = formatResult.LastIndexOf(']');
-                    formatResult = formatResult.Substring(tagStart, tagEnd);
+                    formatResult = formatResult.Substring(tagStart, tagEnd - tagStart + 1);
                 }
                 catch (Exception ex)
                 {
@@ -411,7 +411,7 @@ namespace CydaTec
                     //new query api cause data change
                     if (tagStart >= 0 && tagEnd >= 0)
                     {
-                        formatResult = formatResult.Substring(tagStart, tagEnd);
+                        formatResult = formatResult.Substring(tagStart, tagEnd - tagStart + 1);
                     }
                     else if (formatResult.IndexOf("\"data\":") >= 0)
                     {
@@ -453,7 +453,7 @@ namespace CydaTec
                     //new query api cause data change
                     if (tagStart >= 0 && tagEnd >= 0)
                     {
-                        formatResult = formatResult.Substring(tagStart, tagEnd);
+                        formatResult = formatResult.Substring(tagStart, tagEnd - tagStart + 1);
                     }
                     else if (formatResult.IndexOf("\"data\":") >= 0)
                     {
@@ -493,7 +493,7 @@ namespace CydaTec
 
                     int tagStart = formatResult.IndexOf('{');
                     int tagEnd = formatResult.LastIndexOf('}');
-                    formatResult = formatResult.Substring(tagStart, tagEnd);
+                    formatResult = formatResult.Substring(tagStart, tagEnd - tagStart + 1);
                 }
                 catch (Exception ex)
                 {
@@ -523,7 +523,7 @@ namespace CydaTec
                     
                     int tagStart = formatResult.IndexOf('{');
                     int tagEnd = formatResult.LastIndexOf('}');
-                    formatResult = formatResult.Substring(tagStart, tagEnd);
+                    formatResult = formatResult.Substring(tagStart, tagEnd - tagStart + 1);
                 }
                 catch (Exception ex)
                 {

@@ -64,9 +64,9 @@ namespace CydaTec
             res = Resources;
             Sections = res.GetStringArray(Resource.Array.Sections);
             prefs = PreferenceManager.GetDefaultSharedPreferences(this);
-            // Read with null as the default, so a missing key makes ToUpper below throw.
-            countryCode = prefs.GetString("CountryCode", null);
-            country = prefs.GetString("Country", null);
+            // Read with "" as the default, so a missing key gives the default sections.
+            countryCode = prefs.GetString("CountryCode", "");
+            country = prefs.GetString("Country", "");
 
             if (countryCode.ToUpper().Equals("TW"))
             {

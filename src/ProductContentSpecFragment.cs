@@ -61,21 +61,22 @@ namespace CydaTec
 
 			System.Threading.Tasks.Task.Factory.StartNew (() =>
 			{  
-				// The one-second wait is the only work done off the UI thread; the fetch below
-				// runs inside RunOnUiThread.
+				// The one-second wait and the fetch run off the UI thread; the list is filled
+				// inside RunOnUiThread. The activity kept in OnCreate stays usable after a detach.
 				Thread.Sleep(1000); 				
 				
-				this.Activity.RunOnUiThread (() =>
+				String countryCode = Java.Util.Locale.Default.Country;
+				// Without the extra, the literal fallback text is sent to the service as the
+				// product id.
+				String ProdID = myActivity.Intent.GetStringExtra ("ProductHashedId") ?? "Data not available";		
+				
+				String jsonProductContent = Data.getProductContentSpec (countryCode, ProdID);
+
+				myActivity.RunOnUiThread (() =>
 				{
 				              
 					ProductContentSpecList = new List<ProductContentSpecItem>();
 					
-					String countryCode = Java.Util.Locale.Default.Country;
-					// Without the extra, the literal fallback text is sent to the service as the
-					// product id.
-					String ProdID = Activity.Intent.GetStringExtra ("ProductHashedId") ?? "Data not available";		
-					
-					String jsonProductContent = Data.getProductContentSpec (countryCode, ProdID);
 					try {
 						ProductContentSpecList = JsonConvert.DeserializeObject<List<ProductContentSpecItem>> (jsonProductContent);
 					} catch (Exception e) {
@@ -86,7 +87,7 @@ namespace CydaTec
 					// On empty, null or unparsable data the list keeps no adapter, so nothing is
 					// shown.
 					if (ProductContentSpecList != null && ProductContentSpecList.Count () > 0) {
-						listView.Adapter = new ProductContentSpecAdapter (Activity, ProductContentSpecList);
+						listView.Adapter = new ProductContentSpecAdapter (myActivity, ProductContentSpecList);
 					}
 
 
@@ -94,7 +95,7 @@ namespace CydaTec
 				
 				// Posted after the loading block, so the progress bar hides only after that block
 				// has run.
-				this.Activity.RunOnUiThread (() =>
+				myActivity.RunOnUiThread (() =>
 				{
 					pgbLoad.Visibility = ViewStates.Gone;
 				});

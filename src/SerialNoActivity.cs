@@ -47,6 +47,7 @@ namespace CydaTec
         public static Resources res;
         public static MobileBarcodeScanner scanner;
         private TextView textViewNotice;
+        private EventHandler loginClick;
 
         public static AutoFocusCallback cb;
         public static Android.Hardware.Camera.IShutterCallback scb;
@@ -292,7 +293,7 @@ namespace CydaTec
             }
             catch (Exception e)
             {
-                Toast.MakeText(act, "資料上傳失敗: " + e.Message, ToastLength.Long).Show();
+                act.RunOnUiThread(() => Toast.MakeText(act, "資料上傳失敗: " + e.Message, ToastLength.Long).Show());
             }
             return msg;
         }
@@ -444,11 +445,14 @@ namespace CydaTec
                                     dbcmdSyncData.CommandType = CommandType.Text;
                                     SqliteCommand dbcmd = dbcmdSyncData;
                                     dbcmd.ExecuteNonQuery();
+                                    dbConnection.Close();
 
                                     //顯示成功訊息
                                     txtSn.Text = "";
                                     txtCn.Text = "";
-                                    _imageView.SetBackgroundDrawable(null);
+                                    // Without a camera app there is no preview to clear.
+                                    if (_imageView != null)
+                                        _imageView.SetImageBitmap(null);
                                     _filePath = "";
                                     _file = null;
                                     RelativeLayout errorMsg = view.FindViewById<RelativeLayout>(Resource.Id.Layout_ErrorMsg);
@@ -616,17 +620,17 @@ namespace CydaTec
                     button.Click += (o, e) => {
                         vb.Vibrate(100);
                         progressBarLoading.Visibility = ViewStates.Visible;
-                        // The one-second sleep runs on a worker thread so the progress bar can
-                        // appear first. The upload and reload then run on the UI thread, so
-                        // network calls there block the UI.
+                        // The one-second sleep and the upload run on a worker thread so the
+                        // progress bar can appear first and the network calls do not block the
+                        // UI. The reload then runs on the UI thread.
                         Task.Factory.StartNew(() =>
                         {
                             System.Threading.Thread.Sleep(1000);
+                            //上傳
+                            SerialNoActivity.uploadSn(this.Activity);
                             //【這裡性資料執行部分】
                             this.Activity.RunOnUiThread(() =>
                             {
-                                //上傳
-                                SerialNoActivity.uploadSn(this.Activity);
                                 //重新取得
                                 string _sqlLiteFilePathUpload = this.Activity.GetFileStreamPath("") + "/CydaTec.db";
                                 try
@@ -843,9 +847,10 @@ namespace CydaTec
                      //進度條ID
                      var progressBarLoading = FindViewById<Android.Widget.ProgressBar>(Resource.Id.progress_bar_loading);
 
-                     // Each time the login menu item is selected, another Click handler is added.
-                     // One tap then sends one login request per earlier selection.
-                     button.Click += (o, e) => {
+                     // The handler added at an earlier selection of this item is removed first,
+                     // so one tap sends one login request.
+                     button.Click -= loginClick;
+                     loginClick = (o, e) => {
                          vb.Vibrate(100);
                          //登入時進度條顯示
                          progressBarLoading.Visibility = ViewStates.Visible;
@@ -905,6 +910,7 @@ namespace CydaTec
                          });
 
                      };
+                     button.Click += loginClick;
                      return true;
                 default:
 					return base.OnOptionsItemSelected (item);

@@ -132,6 +132,28 @@ namespace CydaTec.Tests
             screen = device.Do("tap Course");
             Assert.DoesNotContain("tabs:", screen);
             Assert.Contains("ListView #ListView_Course (0 rows)", screen);
+            device.Do("swipe left");
+            Assert.DoesNotContain(device.Log, l => l.Contains("crash"));
+        }
+
+        [Fact]
+        public void CourseActivity_SessionEndsAfterTypes_TabShowsNoOlderList()
+        {
+            var device = App.SignedIn("twuser", "tw1234", 0);
+            device.Do("launch LogonActivity");
+            Assert.Contains("(3 rows)", device.Do("tap Course"));
+            T3.Expire("twuser");
+            Assert.Contains("ListView #ListView_Course (0 rows)", device.Do("tab 1"));
+        }
+
+        [Fact]
+        public void NeverSignedIn_CourseScreensOpenWithoutCrash_ContentCloses()
+        {
+            var device = App.Start("CourseActivity");
+            Assert.Contains("ListView #ListView_Course (0 rows)", device.Screen());
+            var screen = device.Do("launch CourseContentActivity");
+            Assert.Contains("toast: 資料未下載，請檢查網路連線", screen);
+            Assert.DoesNotContain("activity: CourseContentActivity", screen);
             Assert.DoesNotContain(device.Log, l => l.Contains("crash"));
         }
     }

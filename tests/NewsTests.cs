@@ -65,6 +65,7 @@ namespace CydaTec.Tests
             Assert.Contains("#NewsContent_Title \"X13 新機上市\"", screen);
             Assert.Contains("#NewsContent_Date \"2026/03/02\"", screen);
             Assert.Contains("全新輕薄筆電 X13", screen);
+            Assert.Contains("X13's", screen);
             screen = device.Do("swipe left");
             Assert.Contains("WebView #news_webview \"春季教育訓練開課", screen);
             Assert.Contains("#NewsContent_Title \"春季教育訓練開課\"", screen);

@@ -161,7 +161,7 @@ namespace CydaTec.Tests
             var pictures = Directory.GetFiles(Path.Combine(device.DataDir, "sdcard", "DCIM", "CydaTec"));
             Assert.Single(pictures);
 
-            T2.KeyIn(device, "G5NXBC012345", "1836");
+            Assert.DoesNotContain("bitmap 100x100", T2.KeyIn(device, "G5NXBC012345", "1836"));
             T2.KeyIn(device, "B8NXAS987654321", "6748");
             Assert.Equal(new[] { "G5NXBC012345 0  file://" + pictures[0], "B8NXAS987654321 0" }, T2.Rows(device));
         }
@@ -225,12 +225,15 @@ namespace CydaTec.Tests
             var device = T2.Open();
             Assert.Contains("menu: loginMenu \"登入\", aboutMenu \"關於\", homeMenu \"首頁\"", device.Do("tab 1"));
             Assert.Contains("Spinner #Spinner_Country \"Taiwan\" of [Taiwan | China | Malaysia | Singapore]", device.Do("menu loginMenu"));
+            device.Do("menu loginMenu");
             device.Do("select Spinner_Country 2");
             device.Do("type editeext_login_userCode myuser");
             device.Do("type editeext_login_password bad");
             var screen = device.Do("tap button_login_submit");
+            int failed = ServerFixture.Api.FailedLogins["myuser"];
             ServerFixture.Api.FailedLogins.Remove("myuser");
             Assert.Contains("TextView #label_login_notice \"登入失敗: 帳號或密碼錯誤\"", screen);
+            Assert.Equal(1, failed);
 
             device.Do("type editeext_login_password my1234");
             screen = device.Do("tap button_login_submit");
@@ -240,7 +243,10 @@ namespace CydaTec.Tests
             Assert.Equal("myuser", ServerFixture.Api.Sessions[T2.Pref(device, "UserSessionKey")]);
             Assert.Equal("Malaysia", T2.Pref(device, "Country"));
 
-            Assert.Contains("activity: MainLogonActivity", device.Do("back"));
+            screen = device.Do("back");
+            Assert.Contains("activity: MainLogonActivity", screen);
+            Assert.Contains("LinearLayout #productlinearLayout", screen);
+            Assert.DoesNotContain(device.Log, l => l.Contains("crash"));
             device.Launch("SerialNoActivity");
             Assert.Contains("activity: MainLogonActivity", device.Do("menu home"));
         }

@@ -11,7 +11,9 @@ namespace CydaTec.Tests
         static AndroidDevice.Device Form(string subject, string content)
         {
             var device = App.SignedIn("twuser", "tw1234", 0);
-            Assert.Contains("Spinner #spType \"產品問題\" of [產品問題 | 維修服務 | 其他]", device.Do("tap askslinearLayout"));
+            var screen = device.Do("tap askslinearLayout");
+            Assert.Contains("Spinner #spType \"產品問題\" of [產品問題 | 維修服務 | 其他]", screen);
+            Assert.DoesNotContain("#textViewNoData", screen);
             device.Do("select spType 1");
             device.Do("type etSubject " + subject);
             device.Do("type etSupportContent " + content);
@@ -53,6 +55,16 @@ namespace CydaTec.Tests
             Assert.Contains("toast: Error Msg: 請輸入主旨", screen);
             Assert.Contains("activity: MainLogonActivity", screen);
             Assert.DoesNotContain(ServerFixture.Api.SupportRequests, r => r.Content == "沒有主旨的問題");
+        }
+
+        [Fact]
+        public void SignedOut_EmptyTextInPlaceOfForm()
+        {
+            var device = App.SignedIn("twuser", "tw1234", 0);
+            T3.Expire("twuser");
+            var screen = device.Do("tap askslinearLayout");
+            Assert.Contains("TextView #textViewNoData \"目前沒有可顯示的資料\"", screen);
+            Assert.DoesNotContain("spType", screen);
         }
 
         [Fact]

@@ -52,10 +52,14 @@ namespace CydaTec.Fragments
                     view.FindViewById<TextView>(Resource.Id.tvContactPhone).Text = strItem[4];
 
                     // Only non-blank values are stored, so an earlier stored value stays when the
-                    // new one is blank.
+                    // new one is blank; its row is then hidden.
                     if (strItem[2] != null && !strItem[2].Trim().Equals(""))
                     {
                         editor.PutString("ContactUsPerson", strItem[2]);
+                    }
+                    else
+                    {
+                        view.FindViewById<TextView>(Resource.Id.tvContactName).Visibility = ViewStates.Gone;
                     }
                     if (strItem[3] != null && !strItem[3].Trim().Equals(""))
                     {

@@ -339,7 +339,7 @@ namespace CydaTec.Fragments
 						ad.SetButton ("NOW", delegate(object sender, DialogClickEventArgs e) {
 							try {
 								File.Delete (Android.OS.Environment.ExternalStorageDirectory + "/Download/CydaTec.apk");
-								DownloadFile ("http://downloads.example/cydatec/CydaTec.apk","/sdcard/Download/CydaTec.apk");
+								DownloadFile ("https://downloads.example/cydatec/CydaTec.apk","/sdcard/Download/CydaTec.apk");
 							} catch (Android.Content.ActivityNotFoundException ex) {
 								ad = new AlertDialog.Builder (this.Activity).Create();
 
@@ -398,24 +398,18 @@ namespace CydaTec.Fragments
 
 		Task.Factory.StartNew (() => {
 			this.Activity.RunOnUiThread(() =>{
-				for (int i = 0; i <= 100; i += 5) {
-					// Sets the progress indicator to a max value, the
-					// current completion percentage, and "determinate"
-					// state
-					mBuilder.SetProgress (100, i, true);
-					mNotifyManager.Notify (notifyID, mBuilder.Build ());
-					try {
-						// Sleep for 5 seconds
-						Java.Lang.Thread.Sleep (5 * 1000);
-					} catch (Java.Lang.InterruptedException e2) {
-						Android.Util.Log.Debug ("AA", "Sleep failure");
-					}
-				}
-				// When the loop is finished, updates the notification
-				mBuilder.SetContentText ("Download complete")
-					// Removes the progress bar
-					.SetProgress (0, 0, false);
+				// Sets the progress indicator to a max value, the
+				// current completion percentage, and "determinate"
+				// state
+				mBuilder.SetProgress (100, ProgressPercent, false);
 				mNotifyManager.Notify (notifyID, mBuilder.Build ());
+				if (ProgressPercent == 100) {
+					// When the download is finished, updates the notification
+					mBuilder.SetContentText ("Download complete")
+						// Removes the progress bar
+						.SetProgress (0, 0, false);
+					mNotifyManager.Notify (notifyID, mBuilder.Build ());
+				}
 			});
 
 		});
@@ -463,6 +457,9 @@ namespace CydaTec.Fragments
 						break;
 					case "-4":
 						mesage.Text = res.GetString(Resource.String.MsgWorningCheck);
+						break;
+					default:
+						mesage.Text = "登入失敗，請檢查網路連線";
 						break;
 					}
 				}

@@ -50,10 +50,10 @@ namespace CydaTec.Fragments
             Sections = this.res.GetStringArray(Resource.Array.sections);
             
             prefs = PreferenceManager.GetDefaultSharedPreferences(Activity);
-            countryCode = prefs.GetString("CountryCode", null);
-            country = prefs.GetString("Country", null);
+            // Both default to "", so a key that was never stored gives the default menu.
+            countryCode = prefs.GetString("CountryCode", "");
+            country = prefs.GetString("Country", "");
 
-            // Throws if CountryCode or Country was never stored, because both default to null.
             if (countryCode.ToUpper().Equals("TW"))
             {
                 view = inflater.Inflate(Resource.Layout.help_menu_tw, null);

@@ -92,8 +92,9 @@ namespace CydaTec.Fragments
                     ContentView.FindViewById<ListView>(Resource.Id.list_view).Visibility = ViewStates.Gone;
                 }
 
-                // Runs for an empty list too, leaving GuidList empty; a repeated call to
-                // OnActivityCreated appends to the same list again.
+                // Runs for an empty list too, leaving GuidList empty; the retained list is refilled,
+                // not appended to, when OnActivityCreated runs again.
+                GuidList.Clear();
                 foreach (NewsItem data in datas)
                 {
                     GuidList.Add(data.guid);

@@ -51,8 +51,8 @@ namespace CydaTec.Fragments
             ContentView = m_ContentView;
             SetEmptyText(Resource.String.no_new_product);
 
-            // The pager setup runs on a worker thread, unordered with the delay posted below.
-            Task.Factory.StartNew(() =>
+            // The pager setup runs on the UI thread, before the delay posted below.
+            Activity.RunOnUiThread(() =>
             {
                 m_ViewPager = ContentView.FindViewById<global::Android.Support.V4.View.ViewPager>(Resource.Id.viewpager);
                 m_ViewPager.OffscreenPageLimit = 4;

@@ -7,7 +7,7 @@ namespace CydaTec.Fragments
     /// <summary>
     /// Base of the screens that load their content: OnCreateView gives the fragment_progress layout,
     /// which shows its progress view until ContentShown is set; then the view given as ContentView
-    /// is shown, with the empty text beside it when IsContentEmpty is set.
+    /// is shown, or the empty text in its place when IsContentEmpty is set.
     /// </summary>
     public class ProgressFragment : Android.Support.V4.App.Fragment
     {
@@ -59,7 +59,7 @@ namespace CydaTec.Fragments
         private void UpdateViews()
         {
             m_ProgressContainer.Visibility = m_ContentShown ? ViewStates.Gone : ViewStates.Visible;
-            m_ContentContainer.Visibility = m_ContentShown ? ViewStates.Visible : ViewStates.Gone;
+            m_ContentContainer.Visibility = m_ContentShown && !m_IsContentEmpty ? ViewStates.Visible : ViewStates.Gone;
             m_EmptyView.Visibility = m_ContentShown && m_IsContentEmpty ? ViewStates.Visible : ViewStates.Gone;
         }
     }

@@ -150,9 +150,8 @@ namespace CydaTec.Fragments
 
         private void ShowContentRunnable()
         {
-            // The content is always marked empty once shown, so after 1000 ms the empty text
-            // appears along with the form.
-            IsContentEmpty = true;
+            // After 1000 ms the form is shown, or the empty text when no support types were read.
+            IsContentEmpty = datas == null;
             ContentShown = true;
         }
 

@@ -327,8 +327,6 @@ namespace Java.Lang
         public Exception(string message = null) : base(message) { }
     }
 
-    public class InterruptedException : Exception { }
-
     public class RuntimeException : Exception
     {
         public RuntimeException(string message = null) : base(message) { }
@@ -342,11 +340,6 @@ namespace Java.Lang
     public class IllegalStateException : RuntimeException
     {
         public IllegalStateException(string message = null) : base(message) { }
-    }
-
-    public class Thread : Object
-    {
-        public static void Sleep(long millis) => System.Threading.Thread.Sleep((int)millis);
     }
 }
 

@@ -133,8 +133,6 @@ namespace Android.Views
             return true;
         }
 
-        public void SetBackgroundDrawable(Drawable d) { }
-
         internal bool DispatchKey(KeyEvent e)
         {
             var args = new KeyEventArgs(true, e.KeyCode, e);

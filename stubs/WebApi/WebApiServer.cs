@@ -89,7 +89,7 @@ namespace WebApi
 
         static string Json(params string[] items) => JsonConvert.SerializeObject(items);
 
-        // A JSON string holding JSON: its bracket is at index 1, where Data.cs's Substring(start, lastIndex) cuts it whole.
+        // A JSON string holding JSON: Data.cs strips its escapes and cuts from the first bracket to the last.
         static string Quoted(JToken token) => JsonConvert.SerializeObject(token.ToString(Formatting.None));
 
         static bool Same(JToken a, string b) => string.Equals((string)a, b, StringComparison.OrdinalIgnoreCase);
