@@ -372,11 +372,8 @@ namespace Java.IO
     }
 }
 
+// The app imports Android.Util but calls nothing in it.
 namespace Android.Util
 {
-    public static class Log
-    {
-        static int Write(string level, string tag, string msg) { Android.Runtime.Host.Record("log " + level + "/" + tag + ": " + msg); return 0; }
-        public static int Debug(string tag, string msg) => Write("D", tag, msg);
-    }
+    public static class Log { }
 }
