@@ -170,9 +170,8 @@ public class CourseContentActivity :SherlockActivity
     public override bool OnOptionsItemSelected(Xamarin.ActionbarSherlockBinding.Views.IMenuItem item)
     {
         switch (item.ItemId) {
-        // 16908332 is the platform's android.R.id.home, the Up arrow enabled above, so tapping it
-        // closes this page and returns to the previous one.
-        case 16908332:
+        // The Up arrow enabled above closes this page and returns to the previous one.
+        case Android.Resource.Id.Home:
             Finish ();
             return true;
         case Resource.Id.menu_info:
@@ -262,7 +261,7 @@ public class NewsContentActivity :SherlockActivity, GestureDetector.IOnGestureLi
     public override bool OnOptionsItemSelected(Xamarin.ActionbarSherlockBinding.Views.IMenuItem item)
     {
         switch (item.ItemId) {
-        case 16908332:
+        case Android.Resource.Id.Home:
             Finish ();
             return true;
         case Resource.Id.menu_info:
@@ -518,7 +517,7 @@ public class ProductActivity :SherlockActivity, Xamarin.ActionbarSherlockBinding
     public override bool OnOptionsItemSelected(Xamarin.ActionbarSherlockBinding.Views.IMenuItem item)
     {
         switch (item.ItemId) {
-        case 16908332:
+        case Android.Resource.Id.Home:
             Finish ();
             return true;
         }
@@ -625,7 +624,7 @@ public class ProductListActivity :SherlockActivity
     public override bool OnOptionsItemSelected(Xamarin.ActionbarSherlockBinding.Views.IMenuItem item)
     {
         switch (item.ItemId) {
-        case 16908332:
+        case Android.Resource.Id.Home:
             Finish();
             return true;
         case Resource.Id.menu_info:
@@ -652,7 +651,7 @@ public class ProductListActivity :SherlockActivity
             LoginButtonCheck.Visibility = ViewStates.Visible;
 
             Button button=FindViewById<Button>(Resource.Id.buttonLogin);
-            var vb=(Vibrator)GetSystemService("vibrator");
+            var vb=(Vibrator)GetSystemService(Context.VibratorService);
             var progressBarLoading=FindViewById<ProgressBar>(Resource.Id.progressBarProductList);
 
             // The handler of an earlier choice of this item is removed first, so a tap logs in once.

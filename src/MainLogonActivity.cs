@@ -143,7 +143,7 @@ namespace CydaTec
             {
                 // Only on a fresh start; after recreation the fragment manager restores the
                 // fragment that was shown.
-                ListItemClicked(-1);
+                ListItemClicked((int)LoginType.logon);
             }
 
             ActionBar.SetDisplayHomeAsUpEnabled(true);
@@ -215,9 +215,9 @@ namespace CydaTec
         {
             if (keyCode == Keycode.Back)
             {
-                // Back never leaves the activity; it always runs the -1 path, which shows the
+                // Back never leaves the activity; it always runs the logon path, which shows the
                 // logon fragment.
-                this.ListItemClicked (-1);
+                this.ListItemClicked ((int)LoginType.logon);
                 return true;
             }
 

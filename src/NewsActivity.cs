@@ -81,7 +81,7 @@ namespace CydaTec
         public override bool OnOptionsItemSelected(Xamarin.ActionbarSherlockBinding.Views.IMenuItem item)
         {
             int id = item.ItemId;
-            if (id == 16908332)
+            if (id == Android.Resource.Id.Home)
             {
                 this.Finish();
                 return true;

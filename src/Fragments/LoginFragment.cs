@@ -222,17 +222,17 @@ namespace CydaTec.Fragments
 
 			var productNav = ContentView.FindViewById<LinearLayout> (Resource.Id.NavBar_Product);
 			productNav .Click += (object sender, EventArgs e) => {
-				ListItemClicked(0);
+				ListItemClicked((int)Fragments.Index.Product);
 			};	        			
 
 			var serialNav = ContentView.FindViewById<LinearLayout> (Resource.Id.NavBar_SerialNo);
 			serialNav .Click += (object sender, EventArgs e) => {
-				ListItemClicked(1);
+				ListItemClicked((int)Fragments.Index.SerialNoCheck);
 			};	        			
 
 			var contactNav = ContentView.FindViewById<LinearLayout> (Resource.Id.NavBar_ContactUs);
 			contactNav .Click += (object sender, EventArgs e) => {
-				ListItemClicked(2);
+				ListItemClicked((int)Fragments.Index.ContactUs);
 			};	        			
 
 			SetEmptyText(Resource.String.no_data);
@@ -288,7 +288,7 @@ namespace CydaTec.Fragments
 			default:
 				break;
 			}
-			if (position != 1){
+			if (position != (int)Fragments.Index.SerialNoCheck){
 				this.Activity.SupportFragmentManager.BeginTransaction().Replace(Resource.Id.content_frame, frag).Commit();
 			}
 

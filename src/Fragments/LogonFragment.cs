@@ -70,28 +70,28 @@ namespace CydaTec.Fragments
             productLayout.Click +=
                 delegate
                 {
-                    ListItemClicked(0);
+                    ListItemClicked((int)Index.Product);
                 };
 
             var serialnoLayout = view.FindViewById<LinearLayout>(Resource.Id.serialnolinearLayout);
             serialnoLayout.Click +=
                 delegate
                 {
-                    ListItemClicked(1);
+                    ListItemClicked((int)Index.SerialNoCheck);
                 };
 
             var contactusLayout = view.FindViewById<LinearLayout>(Resource.Id.contactuslinearLayout);
             contactusLayout.Click +=
                 delegate
                 {
-                    ListItemClicked(2); 
+                    ListItemClicked((int)Index.ContactUs); 
                 };
 
             var courseLayout = view.FindViewById<LinearLayout>(Resource.Id.courselinearLayout);
             courseLayout.Click +=
                 delegate
                 {
-                    ListItemClicked(3);
+                    ListItemClicked((int)Index.SupportCourse);
                 };
 
             // The partner programme row is wired only outside TW and China; the smaller layouts
@@ -102,7 +102,7 @@ namespace CydaTec.Fragments
                 agpLayout.Click +=
                     delegate
                     {
-                        ListItemClicked(4);
+                        ListItemClicked((int)Index.ProductCommunity);
                     };
             }
             // Support is not wired for China, where only TW and the default menus handle it.
@@ -112,14 +112,14 @@ namespace CydaTec.Fragments
                 askusLayout.Click +=
                     delegate
                     {
-                        ListItemClicked(5);
+                        ListItemClicked((int)Index.Support);
                     };
             }
             var newsLayout = view.FindViewById<LinearLayout>(Resource.Id.newslinearLayout);
             newsLayout.Click +=
                 delegate
                 {
-                    ListItemClicked(6);
+                    ListItemClicked((int)Index.News);
                 };
 
             return view;
@@ -146,37 +146,37 @@ namespace CydaTec.Fragments
 
             switch (position)
             {
-                // Reopens this menu; no row above uses -1.
-                case -1:
+                // Reopens this menu; no row above uses it.
+                case (int)LoginType.logon:
                     fragment = new LogonFragment();
                     break;
-                case 0:
+                case (int)Index.Product:
                     fragment = new ProductFragment();
                     break;
-                case 1:
+                case (int)Index.SerialNoCheck:
                     // Serial lookup opens its own activity and leaves fragment null, so no
                     // transaction is made for it.
                     Activity.StartActivity(typeof(SerialNoActivity));
                     break;
-                case 2:
+                case (int)Index.ContactUs:
                     fragment = new ContactUsFragment();
                     break;
-                case 3:
+                case (int)Index.SupportCourse:
                     fragment = new CourseFragment();
                     break;
-                case 4:
+                case (int)Index.ProductCommunity:
                     fragment = new AGPFragment();
                     break;
-                case 5:
+                case (int)Index.Support:
                     fragment = new SupportFragment();
                     break;
-                case 6:
+                case (int)Index.News:
                     fragment = new NewsFragment();
                     break;
             }
             // Every other position, including one outside -1 to 6, reaches Replace, and then
             // fragment is null.
-            if (position != 1)
+            if (position != (int)Index.SerialNoCheck)
             {
                 Activity.SupportFragmentManager
                     .BeginTransaction()
@@ -186,14 +186,14 @@ namespace CydaTec.Fragments
 
             // Maps the menu position onto the shorter TW title array, which lacks the partner
             // programme. Example: news 6 becomes title 5.
-            if (position >= 4 && countryCode.ToUpper().Equals("TW"))
+            if (position >= (int)Index.ProductCommunity && countryCode.ToUpper().Equals("TW"))
             {
                 position--;
             }
 
             // China's title array lacks both the partner programme and support, so news takes
             // index 4.
-            if (position == 6 && country.ToUpper().Equals("CHINA"))
+            if (position == (int)Index.News && country.ToUpper().Equals("CHINA"))
             {
                 position = 4;
             }
