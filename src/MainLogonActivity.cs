@@ -111,9 +111,8 @@ namespace CydaTec
 
             // Set the list's click listener
             m_DrawerList.ItemClick += (sender, args) => ListItemClicked(args.Position);
-            // Both flags are Start, so the OR changes nothing; the shadow is applied to the start
-            // edge only.
-            m_Drawer.SetDrawerShadow(Resource.Drawable.drawer_shadow, (int)GravityFlags.Start | (int)GravityFlags.Start);
+            // The shadow is applied to the start edge only.
+            m_Drawer.SetDrawerShadow(Resource.Drawable.drawer_shadow, (int)GravityFlags.Start);
 
             m_DrawerToggle = new MyActionBarDrawerToggle(
                 this,							/* host Activity */

@@ -310,7 +310,7 @@ namespace CydaTec
                     //產品序號用0~Z36進制,所以需將各碼轉為數值
                     int sn_Num1 = SerialNoActivity.getStrNum(sn.Substring(1, 1)) + SerialNoActivity.getStrNum(sn.Substring(9, 1)) + 3;
                     int sn_Num2 = (SerialNoActivity.getStrNum(sn.Substring(9, 1)) + 5) * (SerialNoActivity.getStrNum(sn.Substring(10, 1)) + 7);
-                    int sn_Num3 = (int)Math.Pow((double)(SerialNoActivity.getStrNum(sn.Substring(11, 1)) + 13), 2);
+                    int sn_Num3 = (int)Math.Pow(SerialNoActivity.getStrNum(sn.Substring(11, 1)) + 13, 2);
                     // The arithmetic is unchecked int, so large digit values wrap around. The
                     // check code is taken from whatever decimal text results, including a leading
                     // minus sign.

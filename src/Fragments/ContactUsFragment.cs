@@ -92,8 +92,8 @@ namespace CydaTec.Fragments
             // A zh/CN locale always hides mail and phone, whatever was found above.
             if (countryLanguage.Equals("zh") && Country.Equals("CN"))
             {
-                ((LinearLayout)view.FindViewById(Resource.Id.phone_label)).Visibility = ViewStates.Gone;
-                ((LinearLayout)view.FindViewById(Resource.Id.email_label)).Visibility = ViewStates.Gone;
+                view.FindViewById<LinearLayout>(Resource.Id.phone_label).Visibility = ViewStates.Gone;
+                view.FindViewById<LinearLayout>(Resource.Id.email_label).Visibility = ViewStates.Gone;
             }
             else
             {
@@ -105,7 +105,7 @@ namespace CydaTec.Fragments
 
                 if (contactUsPerson == null || contactUsPerson.Equals(""))
                 {
-                    ((TextView)view.FindViewById(Resource.Id.tvContactName)).Visibility = ViewStates.Gone;
+                    view.FindViewById<TextView>(Resource.Id.tvContactName).Visibility = ViewStates.Gone;
                 }
                 else
                 {
@@ -114,7 +114,7 @@ namespace CydaTec.Fragments
 
                 if (contactUsEmail == null || contactUsEmail.Equals(""))
                 {
-                    ((LinearLayout)view.FindViewById(Resource.Id.email_label)).Visibility = ViewStates.Gone;
+                    view.FindViewById<LinearLayout>(Resource.Id.email_label).Visibility = ViewStates.Gone;
                 }
                 else
                 {
@@ -123,7 +123,7 @@ namespace CydaTec.Fragments
 
                 if (contactUsPhone == null || contactUsPhone.Equals(""))
                 {
-                    ((LinearLayout)view.FindViewById(Resource.Id.phone_label)).Visibility = ViewStates.Gone;
+                    view.FindViewById<LinearLayout>(Resource.Id.phone_label).Visibility = ViewStates.Gone;
                 }
                 else
                 {

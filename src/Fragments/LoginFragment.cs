@@ -50,7 +50,7 @@ namespace CydaTec.Fragments
 			var view = inflater.Inflate (Resource.Layout.LoginFragment, null);
 			m_ContentView = view;
 
-			EditText password = (EditText)view.FindViewById<EditText> (Resource.Id.LoginPassword);
+			EditText password = view.FindViewById<EditText> (Resource.Id.LoginPassword);
 			password.EditorAction += (object sender, TextView.EditorActionEventArgs e) => {	
 
 				if (e.ActionId.Equals(ImeAction.Done))
@@ -105,10 +105,10 @@ namespace CydaTec.Fragments
 
 						this.Activity.RunOnUiThread(() =>{
 
-							Spinner countryCode = (Spinner)view.FindViewById<Spinner> (Resource.Id.LoginCountryCode);
-							EditText email = (EditText)view.FindViewById<EditText> (Resource.Id.LoginEmail);
-							EditText password1 = (EditText)view.FindViewById<EditText> (Resource.Id.LoginPassword);
-							TextView mesage = (TextView)view.FindViewById<TextView>(Resource.Id.textViewMessage);
+							Spinner countryCode = view.FindViewById<Spinner> (Resource.Id.LoginCountryCode);
+							EditText email = view.FindViewById<EditText> (Resource.Id.LoginEmail);
+							EditText password1 = view.FindViewById<EditText> (Resource.Id.LoginPassword);
+							TextView mesage = view.FindViewById<TextView>(Resource.Id.textViewMessage);
 							try{
 
 								string[] value = null;
@@ -182,17 +182,17 @@ namespace CydaTec.Fragments
 			res = Resources;
 			Sections = res.GetStringArray (Resource.Array.sections);
 
-			Spinner Spinner1 = (Spinner)ContentView.FindViewById<Spinner> (Resource.Id.LoginCountryCode);
+			Spinner Spinner1 = ContentView.FindViewById<Spinner> (Resource.Id.LoginCountryCode);
 			ArrayAdapter CompareType_adapter = ArrayAdapter.CreateFromResource(this.Activity, Resource.Array.CountryCode, Android.Resource.Layout.SimpleSpinnerItem);
 			CompareType_adapter.SetDropDownViewResource(Android.Resource.Layout.SimpleSpinnerDropDownItem);
 			Spinner1.Adapter = CompareType_adapter;
 
 
 			if (userName != null && userName != "") {
-				((TextView)ContentView.FindViewById<EditText>(Resource.Id.LoginEmail)).Text = userName;
+				ContentView.FindViewById<EditText>(Resource.Id.LoginEmail).Text = userName;
 			}
 
-			Button loginButton=(Button) ContentView.FindViewById(Resource.Id.LoginButton);
+			Button loginButton=ContentView.FindViewById<Button>(Resource.Id.LoginButton);
 			Vibrator v = (Vibrator)Activity.GetSystemService (Context.VibratorService);
 			ProgressBar progressBarLoading = ContentView.FindViewById <ProgressBar>(Resource.Id.progressBarLoading);
 			loginButton.Click+=delegate
@@ -418,10 +418,10 @@ namespace CydaTec.Fragments
 
 		protected void login(){
 
-			Spinner countryCode = (Spinner)ContentView.FindViewById<Spinner> (Resource.Id.LoginCountryCode);
-			EditText email = (EditText)ContentView.FindViewById<EditText> (Resource.Id.LoginEmail);
-			EditText password = (EditText)ContentView.FindViewById<EditText> (Resource.Id.LoginPassword);
-			TextView mesage = (TextView)ContentView.FindViewById<TextView>(Resource.Id.textViewMessage);
+			Spinner countryCode = ContentView.FindViewById<Spinner> (Resource.Id.LoginCountryCode);
+			EditText email = ContentView.FindViewById<EditText> (Resource.Id.LoginEmail);
+			EditText password = ContentView.FindViewById<EditText> (Resource.Id.LoginPassword);
+			TextView mesage = ContentView.FindViewById<TextView>(Resource.Id.textViewMessage);
 			try{
 
 				string[] value = null;

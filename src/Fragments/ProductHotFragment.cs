@@ -31,11 +31,11 @@ namespace CydaTec.Fragments
             base.OnCreateView(inflater, container, savedInstanceState);
         
            var view = inflater.Inflate (Resource.Layout.ProductFragment, null);
-			var myView = (Android.Widget.GridView)view.FindViewById (Resource.Id.gridView);
+			var gridView = view.FindViewById<GridView> (Resource.Id.gridView);
 			loadHotProductData();
 			if (ProductListList != null && ProductListList.Count > 0) {
-				myView.Adapter = new ProductListAdapter (Activity, ProductListList);
-				myView.ItemClick += GridOnItemClick;
+				gridView.Adapter = new ProductListAdapter (Activity, ProductListList);
+				gridView.ItemClick += GridOnItemClick;
 			}
 
             return view;

@@ -29,11 +29,11 @@ namespace CydaTec.Fragments
             base.OnCreateView(inflater, container, savedInstanceState);
 
             var view = inflater.Inflate (Resource.Layout.ProductFragment, null);
-            var myView = (Android.Widget.GridView)view.FindViewById (Resource.Id.gridView);
+            var gridView = view.FindViewById<GridView> (Resource.Id.gridView);
 			loadProductData();
 			if (ProductLineList != null && ProductLineList.Count > 0) {
-                myView.Adapter = new ProductAdapter(Activity, ProductLineList);
-                myView.ItemClick += GridOnItemClick;
+                gridView.Adapter = new ProductAdapter(Activity, ProductLineList);
+                gridView.ItemClick += GridOnItemClick;
 			}
 			return view;
         }
