@@ -67,8 +67,7 @@ namespace CydaTec
 			// tabs are added at all.
 			try{
 				CourseTypeList = JsonConvert.DeserializeObject<List<CourseTypeItem>>(typeOfCourse);
-			}catch(Exception e){
-				var someVaribale=e.Message;				
+			}catch(Exception){
 			}
 			
 		
@@ -118,8 +117,7 @@ namespace CydaTec
 			// the new tab.
 			try {
 				CourseList = JsonConvert.DeserializeObject<List<CourseItem>> (jsonCourse) ?? new List<CourseItem> ();
-			} catch (Exception e) {
-				var someVaribale = e.Message;
+			} catch (Exception) {
 				CourseList = new List<CourseItem> ();
 			}
 			

@@ -60,8 +60,7 @@ public class CourseContentActivity :SherlockActivity
 
         try{
             datas = JsonConvert.DeserializeObject <CourseItem>(item);
-        }catch(Exception e){
-            string exception = e.Message;
+        }catch(Exception){
         }
         // An error answer, an unreadable one or none leaves no course to show.
         if (datas == null) {
@@ -351,7 +350,6 @@ public class NewsContentActivity :SherlockActivity, GestureDetector.IOnGestureLi
 
     public NewsItem getNewsItem(string guid)
     {
-        string level = string.Empty;
         NewsItem newsItem = new NewsItem ();
         // The local cache is the CydaTec.db file in the app's private files directory.
         string dir = GetFileStreamPath ("").ToString() + "/CydaTec.db";
@@ -386,9 +384,8 @@ public class NewsContentActivity :SherlockActivity, GestureDetector.IOnGestureLi
         // from the server.
         string[] datas = Data.newsContent(UserSessionKey,guid);
         if (datas [0].Equals ("0")) {
-            level = datas [2];
             // The appended style keeps text blocks and images within the view width.
-            newsItem.content = level + @"<style> div, p, span {max-width: 100%; width:auto; height: auto;} img {max-width: 100%; max-height: 100%; width:auto; height: auto;}</style>";
+            newsItem.content = datas [2] + @"<style> div, p, span {max-width: 100%; width:auto; height: auto;} img {max-width: 100%; max-height: 100%; width:auto; height: auto;}</style>";
         }
         return newsItem;
     }
@@ -482,8 +479,7 @@ public class ProductActivity :SherlockActivity, Xamarin.ActionbarSherlockBinding
         string item = Data.getProductLine (country);
         try{
             ProductLineList = JsonConvert.DeserializeObject <List<ProductLineItem>>(item);
-        }catch(Exception e){
-            string exception = e.Message;
+        }catch(Exception){
         }
 
         gridView = FindViewById<GridView> (Resource.Id.gridview);
@@ -504,8 +500,7 @@ public class ProductActivity :SherlockActivity, Xamarin.ActionbarSherlockBinding
         string item = Data.getProductList(country,"");
         try{
             ProductListList = JsonConvert.DeserializeObject <List<ProductListItem>>(item);
-        }catch(Exception e){
-            string exception = e.Message;
+        }catch(Exception){
         }
         gridView = FindViewById<GridView> (Resource.Id.gridview);
         RunOnUiThread (()=>{
@@ -579,8 +574,7 @@ public class ProductListActivity :SherlockActivity
                     string item=Data.getProductList (country,ProductLevel2Id);
                     try{
                         ProductListList = JsonConvert.DeserializeObject <List<ProductListItem>>(item);
-                    }catch(Exception e){
-                        string exception = e.Message;
+                    }catch(Exception){
                     }
 
                     gridView = FindViewById<GridView> (Resource.Id.gridviewProductList);
@@ -669,8 +663,7 @@ public class ProductListActivity :SherlockActivity
                             EditText Password=FindViewById<EditText>(Resource.Id.password);
                             TextView txtResult=FindViewById<TextView>(Resource.Id.textResult);
                             try{
-                                string[] array=null;
-                                array= Data.accountCheck(country.SelectedItem.ToString(),email.Text,Password.Text);
+                                string[] array= Data.accountCheck(country.SelectedItem.ToString(),email.Text,Password.Text);
                                 // A first element of "0" means the login succeeded, and the
                                 // session key is then at index 6. Any other value shows the
                                 // message from index 1.

@@ -68,7 +68,6 @@ namespace CydaTec
 
             public static string getProductLine(string country)
             {
-                string result = string.Empty;
                 string formatResult = string.Empty;
 
                 try
@@ -86,9 +85,8 @@ namespace CydaTec
                     int tagEnd = formatResult.LastIndexOf('}');
                     formatResult = "[" + (formatResult.Substring(tagStart, tagEnd - tagStart + 1)) + "]";
                 }
-                catch (Exception ex)
+                catch (Exception)
                 {
-                    result = ex.Message;
                 }
 
                 return formatResult;
@@ -96,7 +94,6 @@ namespace CydaTec
 
             public static string getProductList(string country, string ProductLevel2Id)
             {
-                string result = string.Empty;
                 string formatResult = string.Empty;
 
                 try
@@ -114,9 +111,8 @@ namespace CydaTec
                     int tagEnd = formatResult.LastIndexOf('}');
                     formatResult = "[" + (formatResult.Substring(tagStart, tagEnd - tagStart + 1)) + "]";
                 }
-                catch (Exception ex)
+                catch (Exception)
                 {
-                    result = ex.Message;
                 }
 
                 return formatResult;
@@ -124,7 +120,6 @@ namespace CydaTec
 
             public static string getProductContentIntro(string country, string ProductHashedId, string type)
             {
-                string result = string.Empty;
                 string formatResult = string.Empty;
                 try
                 {
@@ -157,9 +152,8 @@ namespace CydaTec
                         formatResult = formatResult + "<style> div, p, span, img {max-width: 100%; width:auto; height: auto;}</style>";
                     }
                 }
-                catch (Exception ex)
+                catch (Exception)
                 {
-                    result = ex.Message;
                 }
 
                 return formatResult;
@@ -167,7 +161,6 @@ namespace CydaTec
 
             public static string getProductContentPic(string country, string ProductHashedId, string type)
             {
-                string result = string.Empty;
                 string formatResult = string.Empty;
 
                 try
@@ -185,9 +178,8 @@ namespace CydaTec
                     int tagEnd = formatResult.LastIndexOf(']');
                     formatResult = formatResult.Substring(tagStart, tagEnd - tagStart + 1);
                 }
-                catch (Exception ex)
+                catch (Exception)
                 {
-                    result = ex.Message;
                 }
 
                 return formatResult;
@@ -195,7 +187,6 @@ namespace CydaTec
 
             public static string getProductContentSpec(string country, string ProductHashedId)
             {
-                string result = string.Empty;
                 string formatResult = string.Empty;
 
                 try
@@ -216,9 +207,8 @@ namespace CydaTec
                     int tagEnd = formatResult.LastIndexOf(']');
                     formatResult = formatResult.Substring(tagStart, tagEnd - tagStart + 1);
                 }
-                catch (Exception ex)
+                catch (Exception)
                 {
-                    result = ex.Message;
                 }
 
                 return formatResult;
@@ -330,7 +320,6 @@ namespace CydaTec
             
             public static string getCourse(string sessionKey)
             {
-                string result = string.Empty;
                 string formatResult = string.Empty;
 
                 try
@@ -349,9 +338,8 @@ namespace CydaTec
                     int tagEnd = formatResult.LastIndexOf(']');
                     formatResult = formatResult.Substring(tagStart, tagEnd - tagStart + 1);
                 }
-                catch (Exception ex)
+                catch (Exception)
                 {
-                    result = ex.Message;
                 }
 
                 return formatResult;
@@ -359,7 +347,6 @@ namespace CydaTec
 
             public static string getCourseAcc(string guid)
             {
-                string result = string.Empty;
                 string formatResult = string.Empty;
 
                 try
@@ -378,9 +365,8 @@ namespace CydaTec
                     int tagEnd = formatResult.LastIndexOf(']');
                     formatResult = formatResult.Substring(tagStart, tagEnd - tagStart + 1);
                 }
-                catch (Exception ex)
+                catch (Exception)
                 {
-                    result = ex.Message;
                 }
 
                 return formatResult;
@@ -390,7 +376,6 @@ namespace CydaTec
 
             public static string getCourse(string sessionKey,string categoryId)
             {
-                string result = string.Empty;
                 string formatResult = string.Empty;
 
                 try
@@ -423,9 +408,8 @@ namespace CydaTec
                         }
                     }
                 }
-                catch (Exception ex)
+                catch (Exception)
                 {
-                    result = ex.Message;
                 }
 
                 return formatResult;
@@ -433,7 +417,6 @@ namespace CydaTec
 
             public static string getCourseAcc(string guid, string categoryId)
             {
-                string result = string.Empty;
                 string formatResult = string.Empty;
 
                 try
@@ -465,9 +448,8 @@ namespace CydaTec
                         }
                     }
                 }
-                catch (Exception ex)
+                catch (Exception)
                 {
-                    result = ex.Message;
                 }
 
                 return formatResult;
@@ -475,7 +457,6 @@ namespace CydaTec
 
             public static string getCourseContent(string sessionKey,string id)
             {
-                string result = string.Empty;
                 string formatResult = string.Empty;
 
                 try
@@ -495,9 +476,8 @@ namespace CydaTec
                     int tagEnd = formatResult.LastIndexOf('}');
                     formatResult = formatResult.Substring(tagStart, tagEnd - tagStart + 1);
                 }
-                catch (Exception ex)
+                catch (Exception)
                 {
-                    result = ex.Message;
                 }
 
                 return formatResult;
@@ -505,7 +485,6 @@ namespace CydaTec
 
             public static string getCourseContentAcc(string guid,string id)
             {
-                string result = string.Empty;
                 string formatResult = string.Empty;
 
                 try
@@ -525,9 +504,8 @@ namespace CydaTec
                     int tagEnd = formatResult.LastIndexOf('}');
                     formatResult = formatResult.Substring(tagStart, tagEnd - tagStart + 1);
                 }
-                catch (Exception ex)
+                catch (Exception)
                 {
-                    result = ex.Message;
                 }
 
                 return formatResult;
@@ -535,7 +513,6 @@ namespace CydaTec
 
             public static string getCourseType(string sessionKey)
             {
-                string result = string.Empty;
                 string formatResult = string.Empty;
 
                 try
@@ -555,9 +532,8 @@ namespace CydaTec
                     int tagEnd = formatResult.LastIndexOf(']');
                     formatResult = formatResult.Substring(tagStart, tagEnd - tagStart + 1);
                 }
-                catch (Exception ex)
+                catch (Exception)
                 {
-                    result = ex.Message;
                 }
 
                 return formatResult;
@@ -565,7 +541,6 @@ namespace CydaTec
 
             public static string getCourseTypeAcc(string sessionKey)
             {
-                string result = string.Empty;
                 string formatResult = string.Empty;
 
                 try
@@ -585,9 +560,8 @@ namespace CydaTec
                     int tagEnd = formatResult.LastIndexOf(']');
                     formatResult = formatResult.Substring(tagStart, tagEnd - tagStart + 1);
                 }
-                catch (Exception ex)
+                catch (Exception)
                 {
-                    result = ex.Message;
                 }
 
                 return formatResult;

@@ -57,10 +57,9 @@ namespace CydaTec
 				// Any exception from the check, including a short result array or no selected
 				// country, is shown in the tip text instead of crashing the screen.
 				try {
-					string[] ids = null;	
 					// ids[0] "0" means success; on success ids[4] is the country code and ids[6]
 					// the session key, so the result must have at least seven entries.
-					ids = Data.accountCheck(sLocation_getSelectedItemPosition.SelectedItem.ToString(), tLogin_account.Text, tLogin_password.Text);	// ids[0]：(0：成功 / 1：失敗)
+					string[] ids = Data.accountCheck(sLocation_getSelectedItemPosition.SelectedItem.ToString(), tLogin_account.Text, tLogin_password.Text);	// ids[0]：(0：成功 / 1：失敗)
 					if (ids[0] == "0") {
                         ISharedPreferences prefs2 = PreferenceManager.GetDefaultSharedPreferences(this);
                         ISharedPreferencesEditor edit2 = prefs2.Edit();

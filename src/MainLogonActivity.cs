@@ -344,8 +344,6 @@ namespace CydaTec
         public void OnActivityResult(int requestCode, Result resultCode, Intent data)
         {           
             base.OnActivityResult(requestCode, resultCode, data);
-
-            Intent intent = new Intent("android.intent.action.MEDIA_SCANNER_SCAN_FILE");
         }
     }
 }

@@ -56,9 +56,8 @@ namespace CydaTec
                     }
                 }
             }
-            catch(Exception ex)
+            catch(Exception)
             {
-                string msg = ex.Message;
             }
 
             listView = FindViewById<ListView>(Resource.Id.listViewNews);

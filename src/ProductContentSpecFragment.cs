@@ -79,8 +79,7 @@ namespace CydaTec
 					
 					try {
 						ProductContentSpecList = JsonConvert.DeserializeObject<List<ProductContentSpecItem>> (jsonProductContent);
-					} catch (Exception e) {
-						var someVaribale = e.Message;
+					} catch (Exception) {
 					}
 					
 					listView = this.myActivity.FindViewById<ListView> (Resource.Id.ListView_ProductContentSpec);

@@ -33,8 +33,7 @@ namespace CydaTec
 			try{
 				this.context = context;
 				this.items = items;	
-			}catch(Exception e){
-				var msg = e.Message;
+			}catch(Exception){
 			}
 		}
 		public override long GetItemId (int position)

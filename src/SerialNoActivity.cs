@@ -220,8 +220,7 @@ namespace CydaTec
                 SqliteCommand dbcmdReadSerialNoHistory = new SqliteCommand(dbConnection);
                 dbcmdReadSerialNoHistory.CommandText = "SELECT * FROM SerialNoHistory where upload_status in (0, 3)";
                 dbcmdReadSerialNoHistory.CommandType = CommandType.Text;
-                SqliteCommand dbcmd = dbcmdReadSerialNoHistory;
-                SqliteDataReader dbreader = dbcmd.ExecuteReader();
+                SqliteDataReader dbreader = dbcmdReadSerialNoHistory.ExecuteReader();
 
                 while (dbreader.Read())
                 {
@@ -240,8 +239,7 @@ namespace CydaTec
                         SqliteCommand deleteCmd = new SqliteCommand(dbConnection);
                         deleteCmd.CommandText = string.Format("UPDATE SerialNoHistory SET upload_status = {0} WHERE ID = {1}", 1, dbreader["ID"].ToString());
                         deleteCmd.CommandType = CommandType.Text;
-                        dbcmd = deleteCmd;
-                        dbcmd.ExecuteNonQuery();
+                        deleteCmd.ExecuteNonQuery();
                     }
                     else
                     {
@@ -285,8 +283,7 @@ namespace CydaTec
                         deleteCmd.CommandText = string.Format("UPDATE SerialNoHistory SET upload_status = {0}, ERROR_MEMO = @errorMemo WHERE ID = {1}", 3, dbreader["ID"].ToString());
                         deleteCmd.Parameters.AddWithValue("@errorMemo", errorMsg);
                         deleteCmd.CommandType = CommandType.Text;
-                        dbcmd = deleteCmd;
-                        dbcmd.ExecuteNonQuery();
+                        deleteCmd.ExecuteNonQuery();
                     }
                 }
                 dbConnection.Close();
@@ -327,9 +324,8 @@ namespace CydaTec
                     }
                 }
             }
-            catch (Exception e)
+            catch (Exception)
             {
-                string msg = e.Message;
             }
             return result;
         }
@@ -354,16 +350,14 @@ namespace CydaTec
                 dbcmdReadSerialNoHistory.CommandText = "SELECT * FROM SerialNoHistory where SERIAL_NO = @serialNo and UPLOAD_STATUS <> '1'";
                 dbcmdReadSerialNoHistory.Parameters.AddWithValue("@serialNo", sn);
                 dbcmdReadSerialNoHistory.CommandType = CommandType.Text;
-                SqliteCommand dbcmd = dbcmdReadSerialNoHistory;
-                SqliteDataReader dbreader = dbcmd.ExecuteReader();
+                SqliteDataReader dbreader = dbcmdReadSerialNoHistory.ExecuteReader();
 
                 // Closing releases the read lock that an open reader would keep on the file.
                 result = dbreader.HasRows;
                 dbConnection.Close();
             }
-            catch (Exception e)
+            catch (Exception)
             {
-                string msg = e.Message;
             }
             return result;
         }
@@ -443,8 +437,7 @@ namespace CydaTec
                                     dbcmdSyncData.Parameters.AddWithValue("@keyinDate", DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
                                     dbcmdSyncData.Parameters.AddWithValue("@imageName", _filePath ?? "");
                                     dbcmdSyncData.CommandType = CommandType.Text;
-                                    SqliteCommand dbcmd = dbcmdSyncData;
-                                    dbcmd.ExecuteNonQuery();
+                                    dbcmdSyncData.ExecuteNonQuery();
                                     dbConnection.Close();
 
                                     //顯示成功訊息
@@ -644,8 +637,7 @@ namespace CydaTec
                                     // included.
                                     dbcmdReadSerialNoHistory.CommandText = "SELECT * FROM SerialNoHistory Where UPLOAD_STATUS <> '1' order by ID desc";
                                     dbcmdReadSerialNoHistory.CommandType = CommandType.Text;
-                                    SqliteCommand dbcmd = dbcmdReadSerialNoHistory;
-                                    SqliteDataReader dbreader = dbcmd.ExecuteReader();
+                                    SqliteDataReader dbreader = dbcmdReadSerialNoHistory.ExecuteReader();
                                     snDatas = new List<SerialNoInfo>();
                                     while (dbreader.Read())
                                     {
@@ -674,8 +666,7 @@ namespace CydaTec
                                     SqliteCommand dbcmdReadSerialNoHistory = new SqliteCommand(dbConnection);
                                     dbcmdReadSerialNoHistory.CommandText = "SELECT * FROM SerialNoHistory order by ID desc";
                                     dbcmdReadSerialNoHistory.CommandType = CommandType.Text;
-                                    SqliteCommand dbcmd = dbcmdReadSerialNoHistory;
-                                    SqliteDataReader dbreader = dbcmd.ExecuteReader();
+                                    SqliteDataReader dbreader = dbcmdReadSerialNoHistory.ExecuteReader();
                                     snDatas = new List<SerialNoInfo>();
                                     while (dbreader.Read())
                                     {
@@ -729,8 +720,7 @@ namespace CydaTec
                     SqliteCommand dbcmdReadSerialNoHistory = new SqliteCommand(dbConnection);
                     dbcmdReadSerialNoHistory.CommandText = "SELECT * FROM SerialNoHistory order by ID desc";
                     dbcmdReadSerialNoHistory.CommandType = CommandType.Text;
-                    SqliteCommand dbcmd = dbcmdReadSerialNoHistory;
-                    SqliteDataReader dbreader = dbcmd.ExecuteReader();
+                    SqliteDataReader dbreader = dbcmdReadSerialNoHistory.ExecuteReader();
                     snDatas = new List<SerialNoInfo>();
                     while (dbreader.Read())
                     {
@@ -866,11 +856,10 @@ namespace CydaTec
                                  var textViewNotice = FindViewById<TextView> (Resource.Id.label_login_notice);
 
                                  try {
-                                     string[] result = null;
                                      // result[0] == "0" means success. result[6] holds the session
                                      // key and result[1] the failure text. The country saved here
                                      // is passed to later serial checks.
-                                     result = Data.accountCheck(spineerCountry.SelectedItem.ToString(), userCode.Text, password.Text);
+                                     string[] result = Data.accountCheck(spineerCountry.SelectedItem.ToString(), userCode.Text, password.Text);
                                      if (result[0] == "0")
                                      {
                                          //用sharePreference存值

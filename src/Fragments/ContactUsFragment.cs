@@ -38,13 +38,12 @@ namespace CydaTec.Fragments
             // Taken from the device locale, not from the stored country preferences read above.
             string countryLanguage = Java.Util.Locale.Default.Language;
             string Country = Java.Util.Locale.Default.Country;
-            string[] strItem = null;
             ISharedPreferencesEditor editor = prefs.Edit();
             try
             {
                 // Index 0 is a status flag and only "0" fills the view; 2, 3 and 4 are person,
                 // mail and phone. Any exception, such as a short array, falls to the catch.
-                strItem = Data.getCountryContact(Country);
+                string[] strItem = Data.getCountryContact(Country);
                 if (strItem[0] == "0")
                 {
                     view.FindViewById<TextView>(Resource.Id.tvContactName).Text = base.Resources.GetString(Resource.String.tx_contact_name_prefix) + strItem[2];

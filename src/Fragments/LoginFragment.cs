@@ -111,9 +111,7 @@ namespace CydaTec.Fragments
 							TextView mesage = view.FindViewById<TextView>(Resource.Id.textViewMessage);
 							try{
 
-								string[] value = null;
-
-								value = Data.accountCheck(countryCode.SelectedItem.ToString(), email.Text, password1.Text);
+								string[] value = Data.accountCheck(countryCode.SelectedItem.ToString(), email.Text, password1.Text);
 								if(value[0].Equals("0"))
 								{
 
@@ -319,14 +317,7 @@ namespace CydaTec.Fragments
 
 			using (WebResponse response = request.GetResponse()) {
 
-				DateTime Create = DateTime.Now;
-
-				DateTime Access= DateTime.Now;
-
-				DateTime Write = DateTime.Now;
-				Access = System.IO.File.GetLastAccessTime (Android.OS.Environment.ExternalStorageDirectory + "/Download/CydaTec.apk");
-				Create = System.IO.File.GetCreationTime (Android.OS.Environment.ExternalStorageDirectory + "/Download/CydaTec.apk");
-				Write = System.IO.File.GetLastWriteTime (Android.OS.Environment.ExternalStorageDirectory + "/Download/CydaTec.apk");
+				DateTime Access = System.IO.File.GetLastAccessTime (Android.OS.Environment.ExternalStorageDirectory + "/Download/CydaTec.apk");
 				String Webdate = response.Headers ["Last-Modified"].ToString ();
 				DateTime WebDateTime = DateTime.Parse (Webdate);
 
@@ -386,9 +377,7 @@ namespace CydaTec.Fragments
 
 	void DownloadProgressCallback(object sender, System.Net.DownloadProgressChangedEventArgs e)
 	{
-		Int32 ODown = Convert.ToInt32 (e.TotalBytesToReceive.ToString ());
-		Int32 NDown =Convert.ToInt32 ( e.BytesReceived.ToString ());
-		Int32 ProgressPercent = Convert.ToInt32 (e.ProgressPercentage.ToString());
+		Int32 ProgressPercent = e.ProgressPercentage;
 		int notifyID = 1;
 		NotificationManager mNotifyManager = (NotificationManager)this.Activity.GetSystemService(Context.NotificationService);
 		NotificationCompat.Builder mBuilder = new NotificationCompat.Builder (this.Activity);
@@ -424,9 +413,7 @@ namespace CydaTec.Fragments
 			TextView mesage = ContentView.FindViewById<TextView>(Resource.Id.textViewMessage);
 			try{
 
-				string[] value = null;
-
-				value = Data.accountCheck(countryCode.SelectedItem.ToString(), email.Text, password.Text);
+				string[] value = Data.accountCheck(countryCode.SelectedItem.ToString(), email.Text, password.Text);
 				if(value[0].Equals("0"))
 				{
 

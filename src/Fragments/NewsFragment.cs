@@ -100,9 +100,8 @@ namespace CydaTec.Fragments
                     GuidList.Add(data.guid);
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                string err = ex.Message;
                 ContentView.FindViewById<LinearLayout>(Resource.Id.progressContainer).Visibility = ViewStates.Visible;
                 ContentView.FindViewById<ListView>(Resource.Id.list_view).Visibility = ViewStates.Gone;
             }
@@ -164,17 +163,14 @@ namespace CydaTec.Fragments
             {
                 string connectionString = string.Format ("Data Source={0};Version=3;", sqlLiteFilePath);
                 SqliteConnection con = new SqliteConnection (connectionString);
-                SqliteCommand commandCreate;
 
                 // GUID is the primary key, which is what keeps repeated loads from creating
                 // duplicate rows.
                 SqliteCommand insertCommandTable = new SqliteCommand("CREATE TABLE IF NOT EXISTS News (GUID ntext PRIMARY KEY, TITLE ntext, DATE ntext, CONTENT ntext)", con);
                 insertCommandTable.CommandType = CommandType.Text;
 
-                commandCreate = insertCommandTable;
-
                 con.Open();
-                commandCreate.ExecuteNonQuery();
+                insertCommandTable.ExecuteNonQuery();
                 con.Close();
 
                 con.Open();
@@ -194,8 +190,7 @@ namespace CydaTec.Fragments
                     commandInsert.Parameters.AddWithValue("@date", data.date);
                     commandInsert.CommandType = CommandType.Text;
 
-                    commandCreate = commandInsert;
-                    commandCreate.ExecuteNonQuery();
+                    commandInsert.ExecuteNonQuery();
                 }
                 con.Close();
             }

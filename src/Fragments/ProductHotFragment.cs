@@ -55,8 +55,7 @@ namespace CydaTec.Fragments
 			string result = Data.getProductList (country, "");
 			try{
 				ProductListList = JsonConvert.DeserializeObject<List<ProductListItem>>(result);
-			}catch(Exception ex){
-				String k = ex.Message;
+			}catch(Exception){
 			}
 		}
 

@@ -58,11 +58,10 @@ namespace CydaTec.Fragments
             {
                 datas = JsonConvert.DeserializeObject<List<SupportTypeItem>>(responseMessage[2]);
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 // A parse failure leaves datas null; the loop in the next block then throws and
                 // its catch skips all of the spinner and button wiring.
-                string msg = ex.Message;
             }
 
             try
@@ -95,8 +94,6 @@ namespace CydaTec.Fragments
                     string SupportSubject = ContentView.FindViewById<TextView>(Resource.Id.etSubject).Text;
                     string SupportContent = ContentView.FindViewById<TextView>(Resource.Id.etSupportContent).Text;
 
-                    string[] responseMsg = null;
-
                     AlertDialog.Builder builder = new AlertDialog.Builder(Activity);
                     builder.SetMessage("送出這個問題?");
                     builder.SetCancelable(false);
@@ -105,7 +102,7 @@ namespace CydaTec.Fragments
                     {
                         // This runs on the UI thread inside the dialog callback, so the screen
                         // waits for the server to reply.
-                        responseMsg = Data.insertSupport (UserSessionKey, SupportTypeGuid, SupportSubject, SupportContent);
+                        string[] responseMsg = Data.insertSupport (UserSessionKey, SupportTypeGuid, SupportSubject, SupportContent);
 
                         // "0" in slot 0 means success, and slot 1 holds the error text shown
                         // otherwise.
@@ -128,9 +125,8 @@ namespace CydaTec.Fragments
                     builder.Show();
                 };
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                string msg = ex.Message;
             }
 
             ObtainData();
