@@ -1,7 +1,7 @@
 namespace CydaTec.Fragments
 {
     /// <summary>
-    /// Positions of the sign-in screen's sections (array sections); UserProfile is the sign-in
+    /// Positions of the sign-in screen's sections (array sections); Login is the sign-in
     /// screen itself.
     /// </summary>
     public enum Index
@@ -9,10 +9,10 @@ namespace CydaTec.Fragments
         Product = 0,
         SerialNoCheck = 1,
         ContactUs = 2,
-        SupportCourse = 3,
-        ProductCommunity = 4,
+        Course = 3,
+        AGP = 4,
         Support = 5,
         News = 6,
-        UserProfile
+        Login
     }
 }

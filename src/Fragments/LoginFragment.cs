@@ -180,10 +180,10 @@ namespace CydaTec.Fragments
 			res = Resources;
 			Sections = res.GetStringArray (Resource.Array.sections);
 
-			Spinner Spinner1 = ContentView.FindViewById<Spinner> (Resource.Id.LoginCountryCode);
-			ArrayAdapter CompareType_adapter = ArrayAdapter.CreateFromResource(this.Activity, Resource.Array.CountryCode, Android.Resource.Layout.SimpleSpinnerItem);
-			CompareType_adapter.SetDropDownViewResource(Android.Resource.Layout.SimpleSpinnerDropDownItem);
-			Spinner1.Adapter = CompareType_adapter;
+			Spinner countrySpinner = ContentView.FindViewById<Spinner> (Resource.Id.LoginCountryCode);
+			ArrayAdapter countryAdapter = ArrayAdapter.CreateFromResource(this.Activity, Resource.Array.CountryCode, Android.Resource.Layout.SimpleSpinnerItem);
+			countryAdapter.SetDropDownViewResource(Android.Resource.Layout.SimpleSpinnerDropDownItem);
+			countrySpinner.Adapter = countryAdapter;
 
 
 			if (userName != null && userName != "") {
@@ -259,7 +259,7 @@ namespace CydaTec.Fragments
 			Android.Support.V4.App.Fragment frag = null;
 
 			switch (position) {
-			case (int)Fragments.Index.UserProfile:
+			case (int)Fragments.Index.Login:
 				frag = new LoginFragment ();
 				break;
 			case (int)Fragments.Index.Product:
@@ -271,10 +271,10 @@ namespace CydaTec.Fragments
 			case (int)Fragments.Index.ContactUs:
 				frag = new ContactUsFragment ();
 				break;
-			case (int)Fragments.Index.SupportCourse:
+			case (int)Fragments.Index.Course:
 				frag = new CourseFragment ();
 				break;
-			case (int)Fragments.Index.ProductCommunity:
+			case (int)Fragments.Index.AGP:
 				frag = new AGPFragment ();
 				break;
 			case (int)Fragments.Index.Support:

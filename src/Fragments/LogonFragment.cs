@@ -91,7 +91,7 @@ namespace CydaTec.Fragments
             courseLayout.Click +=
                 delegate
                 {
-                    ListItemClicked((int)Index.SupportCourse);
+                    ListItemClicked((int)Index.Course);
                 };
 
             // The partner programme row is wired only outside TW and China; the smaller layouts
@@ -102,7 +102,7 @@ namespace CydaTec.Fragments
                 agpLayout.Click +=
                     delegate
                     {
-                        ListItemClicked((int)Index.ProductCommunity);
+                        ListItemClicked((int)Index.AGP);
                     };
             }
             // Support is not wired for China, where only TW and the default menus handle it.
@@ -161,10 +161,10 @@ namespace CydaTec.Fragments
                 case (int)Index.ContactUs:
                     fragment = new ContactUsFragment();
                     break;
-                case (int)Index.SupportCourse:
+                case (int)Index.Course:
                     fragment = new CourseFragment();
                     break;
-                case (int)Index.ProductCommunity:
+                case (int)Index.AGP:
                     fragment = new AGPFragment();
                     break;
                 case (int)Index.Support:
@@ -186,7 +186,7 @@ namespace CydaTec.Fragments
 
             // Maps the menu position onto the shorter TW title array, which lacks the partner
             // programme. Example: news 6 becomes title 5.
-            if (position >= (int)Index.ProductCommunity && countryCode.ToUpper().Equals("TW"))
+            if (position >= (int)Index.AGP && countryCode.ToUpper().Equals("TW"))
             {
                 position--;
             }
