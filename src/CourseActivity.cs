@@ -38,7 +38,7 @@ namespace CydaTec
 		private List<CourseTypeItem> CourseTypeList;
 		private ListView listView;
 		private Android.Views.GestureDetector _gestureDetector;  
-		private int verticalMinDistance = 20;
+		private int horizontalMinDistance = 20;
 		private int minVelocity;	
 		private bool china;
 		
@@ -124,7 +124,7 @@ namespace CydaTec
 			listView = FindViewById<ListView> (Resource.Id.ListView_Course);
 			// Only the adapter construction runs on a worker thread; the fetch and parse above
 			// already ran on the UI thread.
-			listView.Adapter = await System.Threading.Tasks.Task.Run(cm);
+			listView.Adapter = await System.Threading.Tasks.Task.Run(CreateCourseAdapter);
 			// Removing before adding keeps exactly one click handler, since this runs on every tab
 			// selection.
 			listView.ItemClick -= listView_ItemClick;
@@ -133,7 +133,7 @@ namespace CydaTec
 			_gestureDetector = new Android.Views.GestureDetector(this);  
 		}
 		
-		private CourseAdapter cm()
+		private CourseAdapter CreateCourseAdapter()
 		{
 			return new CourseAdapter(this,CourseList);
 		}
@@ -180,7 +180,7 @@ namespace CydaTec
 		}
 		
 		/// <summary>
-		/// A left swipe longer than verticalMinDistance (20 px) selects the next tab, a right swipe
+		/// A left swipe longer than horizontalMinDistance (20 px) selects the next tab, a right swipe
 		/// the previous; ends are clamped, so no wrap-around.
 		/// </summary>
 		public bool OnFling (MotionEvent e1, MotionEvent e2, float velocityX, float velocityY)
@@ -192,12 +192,12 @@ namespace CydaTec
 			int count = SupportActionBar.TabCount;
 			// minVelocity is never assigned, so it stays 0 and any nonzero horizontal speed
 			// qualifies.
-			if (e1.GetX() - e2.GetX() > verticalMinDistance && Math.Abs(velocityX) > minVelocity) {
+			if (e1.GetX() - e2.GetX() > horizontalMinDistance && Math.Abs(velocityX) > minVelocity) {
 				if (position < count-1) {
 					
 					SupportActionBar.SelectTab( SupportActionBar.GetTabAt(position+1) );		
 				}
-			} else if (e2.GetX() - e1.GetX() > verticalMinDistance && Math.Abs(velocityX) > minVelocity) {	
+			} else if (e2.GetX() - e1.GetX() > horizontalMinDistance && Math.Abs(velocityX) > minVelocity) {	
 				if (position >0) {
 					
 					SupportActionBar.SelectTab( SupportActionBar.GetTabAt(position-1) );

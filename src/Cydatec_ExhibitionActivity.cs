@@ -196,7 +196,7 @@ public class NewsContentActivity :SherlockActivity, GestureDetector.IOnGestureLi
     /// A swipe must cover more than 20 pixels horizontally. minVelocity is never assigned, so it
     /// stays 0 and any speed above zero is enough.
     /// </summary>
-    private int verticalMinDistance=20;
+    private int horizontalMinDistance=20;
     private int minVelocity;
     private string guid=string.Empty;
     private string UserSessionKey = string.Empty;
@@ -289,7 +289,7 @@ public class NewsContentActivity :SherlockActivity, GestureDetector.IOnGestureLi
         int total = GuidList.Count;
         // The finger moving left (start X greater than end X) goes to the next article; moving
         // right goes to the previous one.
-        if (e1.GetX () - e2.GetX () > this.verticalMinDistance && Math.Abs (velocityX) > minVelocity) { 
+        if (e1.GetX () - e2.GetX () > this.horizontalMinDistance && Math.Abs (velocityX) > minVelocity) { 
             if (index < total - 1) {
                 guid = GuidList [index + 1];
                 newsItem = getNewsItem (guid);
@@ -302,7 +302,7 @@ public class NewsContentActivity :SherlockActivity, GestureDetector.IOnGestureLi
                 WebSettings webSettings = webview.Settings;
                 webSettings.UseWideViewPort = false;
             }
-        } else if (e2.GetX () - e1.GetX () > this.verticalMinDistance && Math.Abs (velocityX) > minVelocity) { 
+        } else if (e2.GetX () - e1.GetX () > this.horizontalMinDistance && Math.Abs (velocityX) > minVelocity) { 
             if (index > 0) {
                 guid = GuidList [index-1];
                 newsItem = getNewsItem (guid);

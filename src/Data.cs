@@ -28,9 +28,9 @@ namespace CydaTec
                     System.Net.WebRequest wReq = System.Net.WebRequest.Create(url);
                     Stream s = wReq.GetResponse().GetResponseStream();
                     StreamReader sRead = new StreamReader(s, System.Text.Encoding.GetEncoding("utf-8"));
-                    string result1 = sRead.ReadToEnd();
+                    string responseText = sRead.ReadToEnd();
 
-                    result = JsonConvert.DeserializeObject<string[]>(result1.Trim());
+                    result = JsonConvert.DeserializeObject<string[]>(responseText.Trim());
 
                 }
                 catch (Exception ex)
@@ -53,9 +53,9 @@ namespace CydaTec
                     System.Net.WebRequest wReq = System.Net.WebRequest.Create(url);
                     Stream s = wReq.GetResponse().GetResponseStream();
                     StreamReader sRead = new StreamReader(s, System.Text.Encoding.GetEncoding("utf-8"));
-                    string result1 = sRead.ReadToEnd();
+                    string responseText = sRead.ReadToEnd();
 
-                    result = JsonConvert.DeserializeObject<string[]>(result1.Trim());
+                    result = JsonConvert.DeserializeObject<string[]>(responseText.Trim());
 
                 }
                 catch (Exception ex)
@@ -226,9 +226,9 @@ namespace CydaTec
                     System.Net.WebRequest wReq = System.Net.WebRequest.Create(url);
                     Stream s = wReq.GetResponse().GetResponseStream();
                     StreamReader sRead = new StreamReader(s, System.Text.Encoding.GetEncoding("utf-8"));
-                    string result1 = sRead.ReadToEnd();
+                    string responseText = sRead.ReadToEnd();
 
-                    result = JsonConvert.DeserializeObject<string[]>(result1.Trim());
+                    result = JsonConvert.DeserializeObject<string[]>(responseText.Trim());
 
                 }
                 catch (Exception ex)
@@ -252,9 +252,9 @@ namespace CydaTec
                     System.Net.WebRequest wReq = System.Net.WebRequest.Create(url);
                     Stream s = wReq.GetResponse().GetResponseStream();
                     StreamReader sRead = new StreamReader(s, System.Text.Encoding.GetEncoding("utf-8"));
-                    string result1 = sRead.ReadToEnd();
+                    string responseText = sRead.ReadToEnd();
 
-                    result = JsonConvert.DeserializeObject<string[]>(result1.Trim());
+                    result = JsonConvert.DeserializeObject<string[]>(responseText.Trim());
 
                 }
                 catch (Exception ex)
@@ -278,9 +278,9 @@ namespace CydaTec
                     System.Net.WebRequest wReq = System.Net.WebRequest.Create(url);
                     Stream s = wReq.GetResponse().GetResponseStream();
                     StreamReader sRead = new StreamReader(s, System.Text.Encoding.GetEncoding("utf-8"));
-                    string result1 = sRead.ReadToEnd();
+                    string responseText = sRead.ReadToEnd();
 
-                    result = JsonConvert.DeserializeObject<string[]>(result1.Trim());
+                    result = JsonConvert.DeserializeObject<string[]>(responseText.Trim());
 
                 }
                 catch (Exception ex)
@@ -304,9 +304,9 @@ namespace CydaTec
                     System.Net.WebRequest wReq = System.Net.WebRequest.Create(url);
                     Stream s = wReq.GetResponse().GetResponseStream();
                     StreamReader sRead = new StreamReader(s, System.Text.Encoding.GetEncoding("utf-8"));
-                    string result1 = sRead.ReadToEnd();
+                    string responseText = sRead.ReadToEnd();
 
-                    result = JsonConvert.DeserializeObject<string[]>(result1.Trim());
+                    result = JsonConvert.DeserializeObject<string[]>(responseText.Trim());
 
                 }
                 catch (Exception ex)
@@ -579,9 +579,9 @@ namespace CydaTec
                     System.Net.WebRequest wReq = System.Net.WebRequest.Create(url);
                     Stream s = wReq.GetResponse().GetResponseStream();
                     StreamReader sRead = new StreamReader(s, System.Text.Encoding.GetEncoding("utf-8"));
-                    string result1 = sRead.ReadToEnd();
+                    string responseText = sRead.ReadToEnd();
 
-                    result = JsonConvert.DeserializeObject<string[]>(result1.Trim());
+                    result = JsonConvert.DeserializeObject<string[]>(responseText.Trim());
 
                 }
                 catch (Exception ex)
@@ -604,9 +604,9 @@ namespace CydaTec
                     System.Net.WebRequest wReq = System.Net.WebRequest.Create(url);
                     Stream s = wReq.GetResponse().GetResponseStream();
                     StreamReader sRead = new StreamReader(s, System.Text.Encoding.GetEncoding("utf-8"));
-                    string result1 = sRead.ReadToEnd();
+                    string responseText = sRead.ReadToEnd();
 
-                    result = JsonConvert.DeserializeObject<string[]>(result1.Trim());
+                    result = JsonConvert.DeserializeObject<string[]>(responseText.Trim());
 
                 }
                 catch (Exception ex)
@@ -629,14 +629,14 @@ namespace CydaTec
                     System.Net.WebRequest wReq = System.Net.WebRequest.Create(url);
                     Stream s = wReq.GetResponse().GetResponseStream();
                     StreamReader sRead = new StreamReader(s, System.Text.Encoding.GetEncoding("utf-8"));
-                    string result1 = sRead.ReadToEnd();
+                    string responseText = sRead.ReadToEnd();
 
                     wReq = System.Net.WebRequest.Create(url);
                     s = wReq.GetResponse().GetResponseStream();
                     sRead = new StreamReader(s, System.Text.Encoding.GetEncoding("utf-8"));
-                    result1 = sRead.ReadToEnd();
+                    responseText = sRead.ReadToEnd();
 
-                    result = JsonConvert.DeserializeObject<string[]>(result1.Trim());
+                    result = JsonConvert.DeserializeObject<string[]>(responseText.Trim());
 
                 }
                 catch (Exception ex)

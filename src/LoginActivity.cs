@@ -49,7 +49,7 @@ namespace CydaTec
 			// creation.
 			buttonLogin.Click += (o, e) => {
 				vb.Vibrate(100);
-				Spinner sLocation_getSelectedItemPosition = FindViewById<Spinner> (Resource.Id.sLocation);
+				Spinner sCountry = FindViewById<Spinner> (Resource.Id.sLocation);
 				EditText tLogin_account = FindViewById<EditText>(Resource.Id.eLogin_account);
 				EditText tLogin_password = FindViewById<EditText>(Resource.Id.eLogin_password);
 				TextView tTip = FindViewById<TextView>(Resource.Id.tip);
@@ -59,13 +59,13 @@ namespace CydaTec
 				try {
 					// ids[0] "0" means success; on success ids[4] is the country code and ids[6]
 					// the session key, so the result must have at least seven entries.
-					string[] ids = Data.accountCheck(sLocation_getSelectedItemPosition.SelectedItem.ToString(), tLogin_account.Text, tLogin_password.Text);	// ids[0]：(0：成功 / 1：失敗)
+					string[] ids = Data.accountCheck(sCountry.SelectedItem.ToString(), tLogin_account.Text, tLogin_password.Text);	// ids[0]：(0：成功 / 1：失敗)
 					if (ids[0] == "0") {
                         ISharedPreferences prefs2 = PreferenceManager.GetDefaultSharedPreferences(this);
                         ISharedPreferencesEditor edit2 = prefs2.Edit();
                         edit2.PutString("UserSessionKey", ids[6]);
                         // The stored country is the spinner's display text, not its position.
-                        edit2.PutString("Country", sLocation_getSelectedItemPosition.SelectedItem.ToString());
+                        edit2.PutString("Country", sCountry.SelectedItem.ToString());
                         edit2.PutString("CountryCode", ids[4]);
                         edit2.Apply();
                         // This screen stays on the back stack, and returning to it recreates

@@ -127,7 +127,7 @@ namespace CydaTec
 					Toast.MakeText (Activity, "Amount must be a number larger than 0", ToastLength.Short).Show ();
 				}
 			} catch (Exception ex) {
-				Console.WriteLine ("SaleFragment.OnClickPutForSale: {0} Exception caught.", ex.InnerException);
+				Console.WriteLine ("ProductContentSpecFragment.OnClickSearch: {0} Exception caught.", ex.InnerException);
 			}
 		}
 

@@ -57,7 +57,7 @@ namespace CydaTec
 
         //手勢
         private GestureDetector _gestureDetector;
-        int verticalMinDistance = 120;
+        int horizontalMinDistance = 120;
         int minVelocity = 0;
 
         protected override void OnCreate (Bundle bundle)
@@ -236,10 +236,10 @@ namespace CydaTec
                     {
                         // The update reuses the connection while the reader is still open on it.
                         // Each row is updated in place as it is read.
-                        SqliteCommand deleteCmd = new SqliteCommand(dbConnection);
-                        deleteCmd.CommandText = string.Format("UPDATE SerialNoHistory SET upload_status = {0} WHERE ID = {1}", 1, dbreader["ID"].ToString());
-                        deleteCmd.CommandType = CommandType.Text;
-                        deleteCmd.ExecuteNonQuery();
+                        SqliteCommand updateCmd = new SqliteCommand(dbConnection);
+                        updateCmd.CommandText = string.Format("UPDATE SerialNoHistory SET upload_status = {0} WHERE ID = {1}", 1, dbreader["ID"].ToString());
+                        updateCmd.CommandType = CommandType.Text;
+                        updateCmd.ExecuteNonQuery();
                     }
                     else
                     {
@@ -276,14 +276,14 @@ namespace CydaTec
                                 break;
                         }
                         //回傳錯誤訊息
-                        SqliteCommand deleteCmd = new SqliteCommand(dbConnection);
+                        SqliteCommand updateCmd = new SqliteCommand(dbConnection);
                         // The ID comes from the database row and is formatted into the SQL. The
                         // memo text is passed as a parameter because resource strings may contain
                         // quotes.
-                        deleteCmd.CommandText = string.Format("UPDATE SerialNoHistory SET upload_status = {0}, ERROR_MEMO = @errorMemo WHERE ID = {1}", 3, dbreader["ID"].ToString());
-                        deleteCmd.Parameters.AddWithValue("@errorMemo", errorMsg);
-                        deleteCmd.CommandType = CommandType.Text;
-                        deleteCmd.ExecuteNonQuery();
+                        updateCmd.CommandText = string.Format("UPDATE SerialNoHistory SET upload_status = {0}, ERROR_MEMO = @errorMemo WHERE ID = {1}", 3, dbreader["ID"].ToString());
+                        updateCmd.Parameters.AddWithValue("@errorMemo", errorMsg);
+                        updateCmd.CommandType = CommandType.Text;
+                        updateCmd.ExecuteNonQuery();
                     }
                 }
                 dbConnection.Close();
@@ -315,10 +315,10 @@ namespace CydaTec
                     // The four digits just before the last digit are used. For 17727255 that is
                     // Substring(3, 4) = "2725", so the last digit never counts. A Sum with fewer
                     // than five characters makes Substring throw, which ends up as false.
-                    var checkCount = sn_Sum.ToString().Substring(sn_Sum.ToString().Length - 5, 4);
+                    var checkCode = sn_Sum.ToString().Substring(sn_Sum.ToString().Length - 5, 4);
                     // This is an exact string comparison, so leading zeros and length must match
                     // the four extracted characters.
-                    if (cn.Equals(checkCount))
+                    if (cn.Equals(checkCode))
                     {
                         result = true;
                     }
@@ -957,14 +957,14 @@ namespace CydaTec
 
             int i = ActionBar.SelectedTab.Position;
             int count = ActionBar.TabCount;
-            if (e1.GetX() - e2.GetX() > verticalMinDistance && Math.Abs(velocityX) > minVelocity)
+            if (e1.GetX() - e2.GetX() > horizontalMinDistance && Math.Abs(velocityX) > minVelocity)
             {
                 if (i < count - 1)
                 {
                     ActionBar.SelectTab(ActionBar.GetTabAt(i + 1));
                 }
             }
-            else if (e2.GetX() - e1.GetX() > verticalMinDistance && Math.Abs(velocityX) > minVelocity)
+            else if (e2.GetX() - e1.GetX() > horizontalMinDistance && Math.Abs(velocityX) > minVelocity)
 
             {
                 if (i > 0)
@@ -1009,10 +1009,10 @@ namespace CydaTec
         //手勢OnTouch事件先於傳遞，並進行手勢OnTouch事件;
         public override bool DispatchTouchEvent(MotionEvent e)
         {
-            bool Return = base.DispatchTouchEvent(e);
+            bool handled = base.DispatchTouchEvent(e);
             if (_gestureDetector.OnTouchEvent(e))
-                Return = true;
-            return Return;
+                handled = true;
+            return handled;
 
         }
         /// <summary>

@@ -37,13 +37,13 @@ namespace CydaTec.Fragments
 
             // Taken from the device locale, not from the stored country preferences read above.
             string countryLanguage = Java.Util.Locale.Default.Language;
-            string Country = Java.Util.Locale.Default.Country;
+            string localeCountry = Java.Util.Locale.Default.Country;
             ISharedPreferencesEditor editor = prefs.Edit();
             try
             {
                 // Index 0 is a status flag and only "0" fills the view; 2, 3 and 4 are person,
                 // mail and phone. Any exception, such as a short array, falls to the catch.
-                string[] strItem = Data.getCountryContact(Country);
+                string[] strItem = Data.getCountryContact(localeCountry);
                 if (strItem[0] == "0")
                 {
                     view.FindViewById<TextView>(Resource.Id.tvContactName).Text = base.Resources.GetString(Resource.String.tx_contact_name_prefix) + strItem[2];
@@ -89,7 +89,7 @@ namespace CydaTec.Fragments
             editor.Apply();
 
             // A zh/CN locale always hides mail and phone, whatever was found above.
-            if (countryLanguage.Equals("zh") && Country.Equals("CN"))
+            if (countryLanguage.Equals("zh") && localeCountry.Equals("CN"))
             {
                 view.FindViewById<LinearLayout>(Resource.Id.phone_label).Visibility = ViewStates.Gone;
                 view.FindViewById<LinearLayout>(Resource.Id.email_label).Visibility = ViewStates.Gone;

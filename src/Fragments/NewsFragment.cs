@@ -166,11 +166,11 @@ namespace CydaTec.Fragments
 
                 // GUID is the primary key, which is what keeps repeated loads from creating
                 // duplicate rows.
-                SqliteCommand insertCommandTable = new SqliteCommand("CREATE TABLE IF NOT EXISTS News (GUID ntext PRIMARY KEY, TITLE ntext, DATE ntext, CONTENT ntext)", con);
-                insertCommandTable.CommandType = CommandType.Text;
+                SqliteCommand createTableCommand = new SqliteCommand("CREATE TABLE IF NOT EXISTS News (GUID ntext PRIMARY KEY, TITLE ntext, DATE ntext, CONTENT ntext)", con);
+                createTableCommand.CommandType = CommandType.Text;
 
                 con.Open();
-                insertCommandTable.ExecuteNonQuery();
+                createTableCommand.ExecuteNonQuery();
                 con.Close();
 
                 con.Open();

@@ -76,10 +76,10 @@ namespace CydaTec.Fragments
                 var adapter = new ArrayAdapter<string>(Activity, Android.Resource.Layout.SimpleSpinnerItem, list);
                 adapter.SetDropDownViewResource(Android.Resource.Layout.SimpleSpinnerDropDownItem);
 
-                var spinner1 = ContentView.FindViewById<Spinner>(Resource.Id.spType);
-                spinner1.Adapter = adapter;
+                var typeSpinner = ContentView.FindViewById<Spinner>(Resource.Id.spType);
+                typeSpinner.Adapter = adapter;
 
-                spinner1.ItemSelected += delegate(object sender, AdapterView.ItemSelectedEventArgs e)
+                typeSpinner.ItemSelected += delegate(object sender, AdapterView.ItemSelectedEventArgs e)
                 {
                     SupportTypeItem item = datas[e.Position];
                 };
