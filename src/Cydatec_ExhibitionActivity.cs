@@ -352,8 +352,8 @@ public class NewsContentActivity :SherlockActivity, GestureDetector.IOnGestureLi
     {
         NewsItem newsItem = new NewsItem ();
         // The local cache is the CydaTec.db file in the app's private files directory.
-        string dir = GetFileStreamPath ("").ToString() + "/CydaTec.db";
-        string connectionString = string.Format(@"Data Source={0};Version=3;", dir);
+        string dbPath = GetFileStreamPath ("").ToString() + "/CydaTec.db";
+        string connectionString = string.Format(@"Data Source={0};Version=3;", dbPath);
         SqliteConnection conn = new SqliteConnection(connectionString);
         conn.Open();
         new SqliteCommand("CREATE TABLE IF NOT EXISTS News (GUID ntext PRIMARY KEY, TITLE ntext, DATE ntext, CONTENT ntext)", conn).ExecuteNonQuery();

@@ -359,7 +359,7 @@ namespace CydaTec.Fragments
 			}
 		}
 
-	public  void DownloadFile(string m_uri, string m_filePath)
+	public  void DownloadFile(string uri, string filePath)
 	{
 		WebClient client = new WebClient ();
 		client.DownloadFileCompleted += (object s, System.ComponentModel.AsyncCompletedEventArgs e) =>
@@ -370,7 +370,7 @@ namespace CydaTec.Fragments
 			intent.AddFlags (ActivityFlags.NewTask);
 			StartActivity (intent);
 		};
-		Uri Url=new Uri(m_uri);
+		Uri Url=new Uri(uri);
 		client.DownloadProgressChanged +=  new System.Net.DownloadProgressChangedEventHandler(DownloadProgressCallback);
 		client.DownloadFileAsync(Url, Android.OS.Environment.ExternalStorageDirectory + "/Download/CydaTec.apk");
 	}
